@@ -1,0 +1,256 @@
+using RallaVan.QuaraRio;
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization.Json;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using System.Data.SqlClient;
+using MelvinixDataLib;
+using MelvinixPrinting;
+
+namespace RallaVan.Classes
+{
+    /// <summary>
+    /// Wraps each lending-service call and reports the outcome through a two-slot array: slot 0
+    /// holds the call status flag or "Failure", and slot 1 holds the message or exception text.
+    /// Slot 1 stays null when the status is "Success".
+    /// </summary>
+    public static class clsCreateLoanApplication
+    {
+        //Static Objects/Variables/Methods
+
+        public static CreateLoanApplicationResponse CreateLoanApplication(CreateLoanApplicationRequest CLAR, out string[] Response)
+        {
+            Response = new string[2];
+          // The request wrapper carries the caller's request as its "request" member, and the
+          // response wrapper exposes the result under CreateLoanApplicationResult.
+          CreateLoanApplicationRequest1 req = new CreateLoanApplicationRequest1();
+          CreateLoanApplicationResponse1 res = new CreateLoanApplicationResponse1();
+          // If any call fails, this empty response is returned instead of null, so callers must
+          // check Response[0] rather than test the return value for null.
+          CreateLoanApplicationResponse PFResponse = new CreateLoanApplicationResponse();
+          LoanManagementClient client = new LoanManagementClient();
+
+            req.request = CLAR;
+            try
+            {
+                client.Open();
+
+                res = client.CreateLoanApplication(req);
+
+                string stat = res.CreateLoanApplicationResult.CallStatusFlag.ToString();
+
+
+
+                // The status flag is compared as text, so a flag that is renamed to anything other
+                // than "Success" is treated as a failure.
+                Response[0] = res.CreateLoanApplicationResult.CallStatusFlag.ToString();
+
+                if (Response[0] != "Success")
+                {
+                    Response[1] = res.CreateLoanApplicationResult.Message.ToString();
+                }
+
+                PFResponse = res.CreateLoanApplicationResult;
+
+                // Close is only reached on success and in the three caught exception types. Any
+                // other exception propagates and leaves the client open.
+                client.Close();
+            }
+            catch (FaultException e)
+            {
+                Response[0] = "Failure";
+                // Fault and communication errors pass back the full exception text, but a timeout
+                // passes only the fixed word "TimeoutException".
+                Response[1] = e.ToString();
+                client.Close();
+            }
+            catch (TimeoutException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = "TimeoutException";
+                client.Close();
+            }
+            catch (CommunicationException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = e.ToString();
+                client.Close();
+            }
+
+            return PFResponse;
+        }
+
+        /// <summary>
+        /// This returns the whole response wrapper rather than the inner result, unlike
+        /// RequestCancellation and RequestRelease, which return the inner result.
+        /// </summary>
+        public static RequestLoanStatusResponse1 GetLoanStatus(RequestLoanStatusRequest LoanStatusRequest, out string[] Response)
+        {
+            Response = new string[2];
+
+            RequestLoanStatusResponse1 req = new RequestLoanStatusResponse1();
+            RequestLoanStatusResponse res = new RequestLoanStatusResponse();
+            LoanManagementClient client = new LoanManagementClient();
+
+            try
+            {
+                client.Open();
+
+                // The generated proxy takes the inner request directly here and returns a wrapper
+                // whose result is RequestLoanStatusResult.
+                req = client.RequestLoanStatus(LoanStatusRequest);
+
+                string stat = req.RequestLoanStatusResult.CallStatusFlag.ToString();
+
+    
+
+                Response[0] = req.RequestLoanStatusResult.CallStatusFlag.ToString();
+                if (Response[0] != "Success")
+                {
+                    Response[1] = req.RequestLoanStatusResult.Message.ToString();
+                }
+
+                res = req.RequestLoanStatusResult;
+
+                client.Close();
+            }
+            catch (FaultException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = e.ToString();
+                client.Close();
+            }
+            catch (TimeoutException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = "TimeoutException";
+                client.Close();
+            }
+            catch (CommunicationException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = e.ToString();
+                client.Close();
+            }
+
+            // On failure this is the freshly constructed wrapper, and its RequestLoanStatusResult
+            // may be unset.
+            return req;
+        }
+
+        /// <summary>
+        /// Same status contract as CreateLoanApplication. On failure the returned result is an
+        /// empty instance.
+        /// </summary>
+        public static RequestCancellationResponse RequestCancellation(RequestCancellationRequest CancellationRequest, out string[] Response)
+        {
+            Response = new string[2];
+
+            RequestCancellationResponse1 req = new RequestCancellationResponse1();
+            RequestCancellationResponse res = new RequestCancellationResponse();
+            LoanManagementClient client = new LoanManagementClient();
+
+            try
+            {
+                client.Open();
+
+                req = client.RequestCancellation(CancellationRequest);
+
+                string stat = req.RequestCancellationResult.CallStatusFlag.ToString();
+
+
+
+                Response[0] = req.RequestCancellationResult.CallStatusFlag.ToString();
+                if (Response[0] != "Success")
+                {
+                    Response[1] = req.RequestCancellationResult.Message.ToString();
+                }
+
+                res = req.RequestCancellationResult;
+
+                client.Close();
+            }
+            catch (FaultException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = e.ToString();
+                client.Close();
+            }
+            catch (TimeoutException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = "TimeoutException";
+                client.Close();
+            }
+            catch (CommunicationException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = e.ToString();
+                client.Close();
+            }
+
+            return res;
+        }
+
+        /// <summary>
+        /// Same status contract as CreateLoanApplication. On failure the returned result is an
+        /// empty instance.
+        /// </summary>
+        public static RequestReleaseResponse RequestRelease(RequestReleaseRequest ReleaseRequest, out string[] Response)
+        {
+            Response = new string[2];
+
+            RequestReleaseResponse1 req = new RequestReleaseResponse1();
+            RequestReleaseResponse res = new RequestReleaseResponse();
+            LoanManagementClient client = new LoanManagementClient();
+
+            try
+            {
+                client.Open();
+
+                req = client.RequestRelease(ReleaseRequest);
+
+                string stat = req.RequestReleaseResult.CallStatusFlag.ToString();
+
+
+
+                Response[0] = req.RequestReleaseResult.CallStatusFlag.ToString();
+                if (Response[0] != "Success")
+                {
+                    Response[1] = req.RequestReleaseResult.Message.ToString();
+                }
+
+                res = req.RequestReleaseResult;
+
+                client.Close();
+            }
+            catch (FaultException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = e.ToString();
+                client.Close();
+            }
+            catch (TimeoutException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = "TimeoutException";
+                client.Close();
+            }
+            catch (CommunicationException e)
+            {
+                Response[0] = "Failure";
+                Response[1] = e.ToString();
+                client.Close();
+            }
+
+            return res;
+        }
+
+        /// <summary>
+        /// This shared client is separate from the per-call clients that the methods above open and
+        /// close.
+        /// </summary>
+        private static readonly LoanManagementClient PFClient = new LoanManagementClient();
+    }
+}
