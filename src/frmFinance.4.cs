@@ -477,25 +477,6 @@ namespace RallaVan
         }
 
         /// <summary>
-        /// Files are stored under the customer's number in the "Customers" category with the given
-        /// document type. The new file ID is kept only if the dialog saved, so cancelling leaves
-        /// any earlier file in place.
-        /// </summary>
-        private void btnLoadID_Click(object sender, EventArgs e)
-        {
-            MelvinixDMS.frmLoadDocuments frm = new MelvinixDMS.frmLoadDocuments();
-            frm.IsFromExternal = true;
-            frm.DocCat = "Customers";
-            frm.DocType = "ID Documents";
-            frm.EntityNumber = ThisInvoice.CustomerNumber;
-            frm.ShowDialog();
-            if (frm.IsSaved)
-            {
-                PFFin.IDDocFileGUID = frm.NewFileID;
-            }
-        }
-
-        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
