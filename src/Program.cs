@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace RallaVan
 {
-    static class Program
+    public static class Program
     {
         const string Usage = "RallaVan.exe finance INVOICE CUSTOMER | quotation INVOICE CUSTOMER | transactions | documentation";
 

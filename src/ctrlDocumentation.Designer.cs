@@ -23,6 +23,7 @@ namespace RallaVan
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.btnGetSettlement = new DevExpress.XtraEditors.SimpleButton();
             this.btnGetOutstandingDocs = new DevExpress.XtraEditors.SimpleButton();
             this.btnPrint = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
@@ -111,6 +112,7 @@ namespace RallaVan
             // 
             // panelControl1
             // 
+            this.panelControl1.Controls.Add(this.btnGetSettlement);
             this.panelControl1.Controls.Add(this.btnGetOutstandingDocs);
             this.panelControl1.Controls.Add(this.btnPrint);
             this.panelControl1.Controls.Add(this.btnClose);
@@ -120,6 +122,15 @@ namespace RallaVan
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Size = new System.Drawing.Size(1123, 33);
             this.panelControl1.TabIndex = 9;
+            // 
+            // btnGetSettlement
+            // (btnGetSettlement_Click was in the code without a button to start it; as in ctrlTransations.)
+            // 
+            this.btnGetSettlement.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnGetSettlement.Name = "btnGetSettlement";
+            this.btnGetSettlement.Size = new System.Drawing.Size(101, 29);
+            this.btnGetSettlement.Text = "Get Settlement";
+            this.btnGetSettlement.Click += new System.EventHandler(this.btnGetSettlement_Click);
             // 
             // btnGetOutstandingDocs
             // 
@@ -859,6 +870,7 @@ namespace RallaVan
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private System.Windows.Forms.BindingSource bsPFFinance;
         private DevExpress.XtraEditors.SimpleButton btnGetOutstandingDocs;
+        private DevExpress.XtraEditors.SimpleButton btnGetSettlement;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gvList;
         private DevExpress.XtraGrid.Columns.GridColumn colID;

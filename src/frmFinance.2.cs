@@ -151,6 +151,8 @@ namespace RallaVan
                         grpBankInfo.Visible = false;
                         grpAssetInfo.Visible = false;
                         grpStatus.Visible = false;
+                        // The application's documents are loaded and uploaded on the Documentation tab.
+                        xtFinance.TabPages[2].PageVisible = true;
                     }
                 }
                 else

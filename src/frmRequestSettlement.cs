@@ -83,15 +83,15 @@ namespace RallaVan
 
         private void InitializeComponent()
         {
-            this.lblApplication = new LabelControl { Text = "Loan Application", Location = new System.Drawing.Point(12, 15) };
-            this.leApplication = new LookUpEdit { Location = new System.Drawing.Point(130, 12), Width = 380 };
+            this.lblApplication = new LabelControl { Name = "lblApplication", Text = "Loan Application", Location = new System.Drawing.Point(12, 15) };
+            this.leApplication = new LookUpEdit { Name = "leApplication", Location = new System.Drawing.Point(130, 12), Width = 380 };
             this.leApplication.Properties.DisplayMember = "Display";
             this.leApplication.Properties.ValueMember = "LoanApplicationID";
-            this.btnRequest = new SimpleButton { Text = "Request Settlement", Location = new System.Drawing.Point(130, 45), Width = 150 };
-            this.lblAmount = new LabelControl { Text = "Settlement Amount", Location = new System.Drawing.Point(12, 88) };
-            this.txtSettlementAmount = new TextEdit { Location = new System.Drawing.Point(130, 85), Width = 150 };
+            this.btnRequest = new SimpleButton { Name = "btnRequest", Text = "Request Settlement", Location = new System.Drawing.Point(130, 45), Width = 150 };
+            this.lblAmount = new LabelControl { Name = "lblAmount", Text = "Settlement Amount", Location = new System.Drawing.Point(12, 88) };
+            this.txtSettlementAmount = new TextEdit { Name = "txtSettlementAmount", Location = new System.Drawing.Point(130, 85), Width = 150 };
             this.txtSettlementAmount.Properties.ReadOnly = true;
-            this.btnClose = new SimpleButton { Text = "Close", Location = new System.Drawing.Point(420, 120), Width = 90 };
+            this.btnClose = new SimpleButton { Name = "btnClose", Text = "Close", Location = new System.Drawing.Point(420, 120), Width = 90 };
 
             this.btnRequest.Click += new EventHandler(this.btnRequest_Click);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);

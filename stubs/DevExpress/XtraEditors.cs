@@ -28,6 +28,32 @@ namespace DevExpress.XtraEditors
             foreach (Binding b in c.DataBindings)
                 if (b.PropertyName == "EditValue" && b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
         }
+
+        // Under Mono a BindingSource hands on less than under .NET: a change the code makes to its current item (an
+        // INotifyPropertyChanged object) does not reach the bound controls, and a value the user enters raises no
+        // CurrencyManager.ItemChanged. Follow shows such changes in an editor that is not being typed in; Entered
+        // raises ItemChanged (which also refreshes the bound controls) when the user leaves an editor after
+        // changing it, as .NET does when the binding writes the value on validation.
+        internal static void Follow(Control c)
+        {
+            c.DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != System.ComponentModel.CollectionChangeAction.Add || !(e.Element is Binding b) || b.PropertyName != "EditValue" || !(b.DataSource is BindingSource bs)) return;
+                bs.ListChanged += (s2, e2) =>
+                {
+                    if (e2.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged && !c.Focused && b.IsBinding) b.ReadValue();
+                };
+            };
+        }
+
+        static readonly System.Reflection.MethodInfo OnItemChanged = typeof(CurrencyManager).GetMethod("OnItemChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        internal static void Entered(Control c)
+        {
+            foreach (Binding b in c.DataBindings)
+                if (b.PropertyName == "EditValue" && b.BindingManagerBase is CurrencyManager cm && cm.Position >= 0)
+                    OnItemChanged.Invoke(cm, new object[] { Activator.CreateInstance(typeof(ItemChangedEventArgs), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { cm.Position }, null) });
+        }
     }
 
     public class XtraUserControl : UserControl { }
@@ -83,7 +109,9 @@ namespace DevExpress.XtraEditors
         Type valueType;
         bool fromValue;
 
-        public TextEdit() { Properties = new RepositoryItemTextEdit { Owner = this }; }
+        bool entered;
+
+        public TextEdit() { Properties = new RepositoryItemTextEdit { Owner = this }; EditBinding.Follow(this); }
 
         public RepositoryItemTextEdit Properties { get; }
 
@@ -122,12 +150,21 @@ namespace DevExpress.XtraEditors
             }
             SetValue(v);
             EditBinding.WriteBack(this);
+            entered = true;
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            base.OnValidated(e);
+            if (!entered) return;
+            entered = false;
+            EditBinding.Entered(this);
         }
     }
 
     public class ComboBoxEdit : ComboBox
     {
-        public ComboBoxEdit() { Properties = new RepositoryItemComboBox { Owner = this }; }
+        public ComboBoxEdit() { Properties = new RepositoryItemComboBox { Owner = this }; EditBinding.Follow(this); }
         public RepositoryItemComboBox Properties { get; }
         public event EventHandler EditValueChanged;
 
@@ -200,7 +237,7 @@ namespace DevExpress.XtraEditors
         object editValue;
         bool fromValue;
 
-        public DateEdit() { Format = DateTimePickerFormat.Short; Properties = new RepositoryItemDateEdit(); }
+        public DateEdit() { Format = DateTimePickerFormat.Short; Properties = new RepositoryItemDateEdit(); EditBinding.Follow(this); }
         public RepositoryItemDateEdit Properties { get; }
         public event EventHandler EditValueChanged;
 
@@ -229,7 +266,7 @@ namespace DevExpress.XtraEditors
 
     public class CheckEdit : CheckBox
     {
-        public CheckEdit() { Properties = new RepositoryItemCheckEdit { Owner = this }; }
+        public CheckEdit() { Properties = new RepositoryItemCheckEdit { Owner = this }; EditBinding.Follow(this); }
         public RepositoryItemCheckEdit Properties { get; }
         public event EventHandler EditValueChanged;
 

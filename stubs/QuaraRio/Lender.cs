@@ -78,9 +78,10 @@ namespace QuaraRio
         }
 
         /// <summary>
-        /// Prices a loan of amount over terms months: the initiation fee is financed, the instalment is the annuity on
-        /// the loan amount at the monthly rate, and the service fee and credit life insurance are added to every
-        /// deduction. With issue set, the quote gets a GUID and a quote document and is kept for approval.
+        /// Prices a loan of amount over terms months: the loan amount is the amount asked for (a screen re-prices a
+        /// stored quote from its loan amount), the instalment is the annuity on it at the monthly rate, and an equal
+        /// part of the initiation fee, the service fee and credit life insurance are added to every deduction. With
+        /// issue set, the quote gets a GUID and a quote document and is kept for approval.
         /// </summary>
         public Quote Calculate(double amount, int terms, DateTime firstDeduction, bool sequestrated, bool underAdministration,
             bool underDebtReview, string client, string idNumber, string address, bool issue)
@@ -103,10 +104,10 @@ namespace QuaraRio
                 Address = address
             };
             q.InitiationFee = Math.Round(q.Amount * initiationFeeRate, 2);
-            q.LoanAmount = q.Amount + q.InitiationFee;
+            q.LoanAmount = q.Amount;
             q.Instalment = q.LoanAmount * r / (1 - Math.Pow(1 + r, -terms));
             q.Insurance = Math.Round(q.LoanAmount * insuranceRate, 2);
-            q.MonthlyDeduction = Math.Round(q.Instalment + q.ServiceFee + q.Insurance, 2);
+            q.MonthlyDeduction = Math.Round(q.Instalment + q.InitiationFee / terms + q.ServiceFee + q.Insurance, 2);
             q.TotalInterest = Math.Round(q.Instalment * terms - q.LoanAmount, 2);
             q.Fees = Math.Round(q.InitiationFee + q.ServiceFee * terms, 2);
             q.AmountRepayable = Math.Round(q.MonthlyDeduction * terms, 2);
@@ -248,7 +249,12 @@ namespace QuaraRio
             yield return "ID number: " + q.IdNumber;
             yield return "Address: " + q.Address;
             foreach (string line in Figures(q)) yield return line;
-            yield return "Completed and signed at ______________________ on ______________________";
+            // The signing block has the template's sizes, which the screens count on: the signature table goes at the
+            // start of the line 78 characters after "Completed and signed at" and replaces the 113 characters of
+            // signature lines there.
+            yield return "Completed and signed at ________________________ on ________________________";
+            yield return "Signature of client: ___________________________";
+            yield return "Signature for the credit provider: __________________________";
             yield return "Client                                        For the credit provider";
         }
 
@@ -264,7 +270,8 @@ namespace QuaraRio
             yield return "Asset: " + assetType + " " + assetDescription + ", serial number " + assetSerialNumber;
             yield return "Debit order: " + accountHolder + ", " + bank + " " + accountType + " account " + accountNumber;
             foreach (string line in Figures(q)) yield return line;
-            yield return "Completed and signed at ______________________ on ______________________";
+            // The signature table goes at the start of the line 80 characters after "Completed and signed at".
+            yield return "Completed and signed at _________________________ on _________________________";
             yield return "Client                                        For the credit provider";
         }
 

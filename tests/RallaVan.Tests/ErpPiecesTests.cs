@@ -24,17 +24,8 @@ namespace RallaVan.Tests
     /// use them, against the database, the lender stand-in and the stand-in folders of App.config. A dialog
     /// is driven by the test once it is shown.
     /// </summary>
-    [Collection("Previewed reports")]
     public class ErpPiecesTests
     {
-        private static void ShowDialogDoing(Form form, Action<Form> act)
-        {
-            EventHandler idle = null;
-            idle = (s, e) => { Application.Idle -= idle; act(form); };
-            form.Shown += (s, e) => Application.Idle += idle;
-            form.ShowDialog();
-        }
-
         private static string Setting(string key)
         {
             return ConfigurationManager.AppSettings[key];
@@ -64,7 +55,8 @@ namespace RallaVan.Tests
             frm.DocCat = "Customers";
             frm.DocType = "Proof Of Address";
             frm.EntityNumber = customer;
-            ShowDialogDoing(frm, f => { frm.txtFile.Text = path; frm.btnSave.PerformClick(); });
+            Screens.OnDialog<MelvinixDMS.frmLoadDocuments>(f => { f.txtFile.Text = path; f.btnSave.PerformClick(); });
+            frm.ShowDialog();
 
             Assert.True(frm.IsSaved);
             Assert.Equal(customer + "-poa.pdf", frm.FileName);
@@ -85,7 +77,8 @@ namespace RallaVan.Tests
             frm.DocCat = "Customers";
             frm.DocType = "X";
             frm.EntityNumber = customer;
-            ShowDialogDoing(frm, f => { frm.cmbDocType.EditValue = "Copy Of ID"; frm.txtFile.Text = page; frm.btnSave.PerformClick(); });
+            Screens.OnDialog<MelvinixDMS.WinForms.frmScan>(f => { f.cmbDocType.EditValue = "Copy Of ID"; f.txtFile.Text = page; f.btnSave.PerformClick(); });
+            frm.ShowDialog();
 
             DMS.FileList filed = DMS.GetFileListEntityNumber(customer).Single();
             Assert.Equal("COPY OF ID", filed.DocType);
@@ -106,7 +99,8 @@ namespace RallaVan.Tests
             frm.MType = eNums.MailType.ClientMail;
             frm.iSubject = "C" + customer + "/QuaraRio QUOTE/INV1";
             frm.PDFFile = attachment;
-            ShowDialogDoing(frm, f => frm.btnSend.PerformClick());
+            Screens.OnDialog<MelvinixCore.frmSendMailC>(f => f.btnSend.PerformClick());
+            frm.ShowDialog();
 
             string mail = Directory.GetFiles(Setting("MailPickupFolder")).Select(File.ReadAllText).Single(m => m.Contains("C" + customer + "/QuaraRio QUOTE/INV1"));
             Assert.Contains(customer + "@example.com", mail);
@@ -188,7 +182,8 @@ namespace RallaVan.Tests
             TestRows.AddFinance(TestRows.UniqueNumber("C"), "Mokoena", TestRows.UniqueNumber("INV"), loanId, DateTime.Now);
 
             frmRequestSettlement frm = new frmRequestSettlement();
-            ShowDialogDoing(frm, f => { frm.leApplication.EditValue = loanId; frm.btnRequest.PerformClick(); frm.Close(); });
+            Screens.OnDialog<frmRequestSettlement>(f => { f.leApplication.EditValue = loanId; f.btnRequest.PerformClick(); f.Close(); });
+            frm.ShowDialog();
 
             using (MelvinixDataContext DC = new MelvinixDataContext())
             {

@@ -29,9 +29,13 @@ namespace MelvinixCore
             lblHeader.Text = string.Format(CultureInfo.InvariantCulture, "Customer: {0} {1}\nExclusive: {2:N2}   VAT: {3:N2}   Inclusive: {4:N2}   Deposit: {5:N2}",
                 H.CustomerNumber.Trim(), (H.CustomerName ?? "").Trim(), H.Exclusive ?? 0, H.VAT ?? 0, H.Inclusive ?? 0, H.Deposit);
             DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoGenerateColumns = false };
-            foreach (string[] c in new[] { new[] { "PartNumber", "Part Number" }, new[] { "Description", "Description" }, new[] { "Serialnumber", "Serial Number" },
-                                            new[] { "Quantity", "Qty" }, new[] { "UnitPrice", "Unit Price" }, new[] { "Discounted_Total", "Total" } })
-                grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = c[0], HeaderText = c[1], AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells });
+            foreach (string[] c in new[] { new[] { "PartNumber", "Part Number", "" }, new[] { "Description", "Description", "" }, new[] { "Serialnumber", "Serial Number", "" },
+                                            new[] { "Quantity", "Qty", "0.##" }, new[] { "UnitPrice", "Unit Price", "N2" }, new[] { "Discounted_Total", "Total", "N2" } })
+            {
+                DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { DataPropertyName = c[0], HeaderText = c[1], AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells };
+                col.DefaultCellStyle.Format = c[2];
+                grid.Columns.Add(col);
+            }
             grid.DataSource = Lines;
             frm.Controls.Add(grid);
             frm.Controls.Add(lblHeader);

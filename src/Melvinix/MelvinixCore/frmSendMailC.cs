@@ -74,7 +74,12 @@ namespace MelvinixCore
                 M.Subject = txtSubject.Text;
                 M.Body = txtBody.Text;
                 if (txtAttachment.Text.Trim() != "")
-                    M.Attachments.Add(new Attachment(txtAttachment.Text.Trim()));
+                {
+                    // The screens build the path with "\" separators, so the name is cut at either kind.
+                    Attachment A = new Attachment(txtAttachment.Text.Trim());
+                    A.Name = txtAttachment.Text.Trim().Split('\\', '/').Last();
+                    M.Attachments.Add(A);
+                }
                 Client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
                 Client.PickupDirectoryLocation = folder;
                 Client.Send(M);
@@ -91,16 +96,16 @@ namespace MelvinixCore
 
         private void InitializeComponent()
         {
-            this.lblTo = new LabelControl { Text = "To", Location = new System.Drawing.Point(12, 15) };
-            this.txtTo = new TextEdit { Location = new System.Drawing.Point(90, 12), Width = 480 };
-            this.lblSubject = new LabelControl { Text = "Subject", Location = new System.Drawing.Point(12, 45) };
-            this.txtSubject = new TextEdit { Location = new System.Drawing.Point(90, 42), Width = 480 };
-            this.lblAttachment = new LabelControl { Text = "Attachment", Location = new System.Drawing.Point(12, 75) };
-            this.txtAttachment = new TextEdit { Location = new System.Drawing.Point(90, 72), Width = 480 };
+            this.lblTo = new LabelControl { Name = "lblTo", Text = "To", Location = new System.Drawing.Point(12, 15) };
+            this.txtTo = new TextEdit { Name = "txtTo", Location = new System.Drawing.Point(90, 12), Width = 480 };
+            this.lblSubject = new LabelControl { Name = "lblSubject", Text = "Subject", Location = new System.Drawing.Point(12, 45) };
+            this.txtSubject = new TextEdit { Name = "txtSubject", Location = new System.Drawing.Point(90, 42), Width = 480 };
+            this.lblAttachment = new LabelControl { Name = "lblAttachment", Text = "Attachment", Location = new System.Drawing.Point(12, 75) };
+            this.txtAttachment = new TextEdit { Name = "txtAttachment", Location = new System.Drawing.Point(90, 72), Width = 480 };
             this.txtAttachment.Properties.ReadOnly = true;
-            this.txtBody = new TextBox { Location = new System.Drawing.Point(12, 105), Size = new System.Drawing.Size(558, 220), Multiline = true, ScrollBars = ScrollBars.Vertical };
-            this.btnSend = new SimpleButton { Text = "Send", Location = new System.Drawing.Point(380, 335), Width = 90 };
-            this.btnCancel = new SimpleButton { Text = "Cancel", Location = new System.Drawing.Point(480, 335), Width = 90 };
+            this.txtBody = new TextBox { Name = "txtBody", Location = new System.Drawing.Point(12, 105), Size = new System.Drawing.Size(558, 220), Multiline = true, ScrollBars = ScrollBars.Vertical };
+            this.btnSend = new SimpleButton { Name = "btnSend", Text = "Send", Location = new System.Drawing.Point(380, 335), Width = 90 };
+            this.btnCancel = new SimpleButton { Name = "btnCancel", Text = "Cancel", Location = new System.Drawing.Point(480, 335), Width = 90 };
 
             this.btnSend.Click += new EventHandler(this.btnSend_Click);
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);

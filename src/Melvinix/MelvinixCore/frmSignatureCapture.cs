@@ -92,11 +92,11 @@ namespace MelvinixCore.GeneralUI
 
         private void InitializeComponent()
         {
-            this.grpSignature = new GroupControl { Text = "Capture Signature", Location = new Point(12, 12), Size = new Size(520, 220) };
-            this.pnlPad = new Panel { Location = new Point(10, 22), Size = new Size(500, 188), BackColor = Color.White, BorderStyle = BorderStyle.FixedSingle, Cursor = Cursors.Cross };
-            this.btnClear = new SimpleButton { Text = "Clear", Location = new Point(12, 245), Width = 90 };
-            this.btnOK = new SimpleButton { Text = "OK", Location = new Point(342, 245), Width = 90 };
-            this.btnCancel = new SimpleButton { Text = "Cancel", Location = new Point(442, 245), Width = 90 };
+            this.grpSignature = new GroupControl { Name = "grpSignature", Text = "Capture Signature", Location = new Point(12, 12), Size = new Size(520, 220) };
+            this.pnlPad = new Panel { Name = "pnlPad", Location = new Point(10, 22), Size = new Size(500, 188), BackColor = Color.White, BorderStyle = BorderStyle.FixedSingle, Cursor = Cursors.Cross };
+            this.btnClear = new SimpleButton { Name = "btnClear", Text = "Clear", Location = new Point(12, 245), Width = 90 };
+            this.btnOK = new SimpleButton { Name = "btnOK", Text = "OK", Location = new Point(342, 245), Width = 90 };
+            this.btnCancel = new SimpleButton { Name = "btnCancel", Text = "Cancel", Location = new Point(442, 245), Width = 90 };
 
             this.pnlPad.MouseDown += new MouseEventHandler(this.pnlPad_MouseDown);
             this.pnlPad.MouseMove += new MouseEventHandler(this.pnlPad_MouseMove);

@@ -19,11 +19,12 @@ namespace MelvinixCore
 
         public frmViewProfile()
         {
-            tblProfile = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
+            tblProfile = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2, Padding = new Padding(8) };
             tblProfile.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 140));
             tblProfile.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             Controls.Add(tblProfile);
-            ClientSize = new System.Drawing.Size(520, 470);
+            ClientSize = new System.Drawing.Size(520, 480);
+            AutoScroll = true;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Profile";
             Load += new EventHandler(frmViewProfile_Load);

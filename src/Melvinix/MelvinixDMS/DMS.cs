@@ -62,8 +62,8 @@ namespace MelvinixDMS.Classes
         }
 
         /// <summary>
-        /// Shows a stored file: an image in a picture box, a PDF in the PDF viewer; any other file is
-        /// written to the temp folder and opened with the program the system has for it.
+        /// Shows a stored file: a PDF in the PDF viewer, an image in a picture box, any other file by
+        /// its name and size.
         /// </summary>
         public static void ViewFile(Guid id)
         {
@@ -88,10 +88,7 @@ namespace MelvinixDMS.Classes
             }
             else
             {
-                string path = Path.Combine(Path.GetTempPath(), file.Id.ToString() + ext);
-                File.WriteAllBytes(path, file.FileData);
-                System.Diagnostics.Process.Start(path);
-                return;
+                viewer = new Label { Text = file.OriginalName + "\n" + file.FileData.Length + " bytes: no viewer for this file type.", TextAlign = ContentAlignment.MiddleCenter };
             }
 
             Form frm = new Form { Text = file.OriginalName, Width = 800, Height = 1000, StartPosition = FormStartPosition.CenterParent };

@@ -46,6 +46,7 @@ namespace MelvinixDMS
                     cmbDocType.Properties.Items.Add(t);
             }
             cmbDocType.EditValue = DocType;
+            ActiveControl = btnBrowse;
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -99,19 +100,19 @@ namespace MelvinixDMS
 
         private void InitializeComponent()
         {
-            this.lblDocCat = new LabelControl { Text = "Category", Location = new System.Drawing.Point(12, 15) };
-            this.txtDocCat = new TextEdit { Location = new System.Drawing.Point(120, 12), Width = 300 };
-            this.lblEntityNumber = new LabelControl { Text = "Entity Number", Location = new System.Drawing.Point(12, 45) };
-            this.txtEntityNumber = new TextEdit { Location = new System.Drawing.Point(120, 42), Width = 300 };
-            this.lblDocType = new LabelControl { Text = "Document Type", Location = new System.Drawing.Point(12, 75) };
-            this.cmbDocType = new ComboBoxEdit { Location = new System.Drawing.Point(120, 72), Width = 300 };
-            this.lblKeyWords = new LabelControl { Text = "Key Words", Location = new System.Drawing.Point(12, 105) };
-            this.txtKeyWords = new TextEdit { Location = new System.Drawing.Point(120, 102), Width = 300 };
-            this.lblFile = new LabelControl { Text = "File", Location = new System.Drawing.Point(12, 135) };
-            this.txtFile = new TextEdit { Location = new System.Drawing.Point(120, 132), Width = 300 };
-            this.btnBrowse = new SimpleButton { Text = "Browse...", Location = new System.Drawing.Point(430, 130), Width = 90 };
-            this.btnSave = new SimpleButton { Text = "Save", Location = new System.Drawing.Point(330, 175), Width = 90 };
-            this.btnCancel = new SimpleButton { Text = "Cancel", Location = new System.Drawing.Point(430, 175), Width = 90 };
+            this.lblDocCat = new LabelControl { Name = "lblDocCat", Text = "Category", Location = new System.Drawing.Point(12, 15) };
+            this.txtDocCat = new TextEdit { Name = "txtDocCat", Location = new System.Drawing.Point(120, 12), Width = 300 };
+            this.lblEntityNumber = new LabelControl { Name = "lblEntityNumber", Text = "Entity Number", Location = new System.Drawing.Point(12, 45) };
+            this.txtEntityNumber = new TextEdit { Name = "txtEntityNumber", Location = new System.Drawing.Point(120, 42), Width = 300 };
+            this.lblDocType = new LabelControl { Name = "lblDocType", Text = "Document Type", Location = new System.Drawing.Point(12, 75) };
+            this.cmbDocType = new ComboBoxEdit { Name = "cmbDocType", Location = new System.Drawing.Point(120, 72), Width = 300 };
+            this.lblKeyWords = new LabelControl { Name = "lblKeyWords", Text = "Key Words", Location = new System.Drawing.Point(12, 105) };
+            this.txtKeyWords = new TextEdit { Name = "txtKeyWords", Location = new System.Drawing.Point(120, 102), Width = 300 };
+            this.lblFile = new LabelControl { Name = "lblFile", Text = "File", Location = new System.Drawing.Point(12, 135) };
+            this.txtFile = new TextEdit { Name = "txtFile", Location = new System.Drawing.Point(120, 132), Width = 300 };
+            this.btnBrowse = new SimpleButton { Name = "btnBrowse", Text = "Browse...", Location = new System.Drawing.Point(430, 130), Width = 90 };
+            this.btnSave = new SimpleButton { Name = "btnSave", Text = "Save", Location = new System.Drawing.Point(330, 175), Width = 90 };
+            this.btnCancel = new SimpleButton { Name = "btnCancel", Text = "Cancel", Location = new System.Drawing.Point(430, 175), Width = 90 };
             this.dlgOpen = new OpenFileDialog { Title = "Load Document", Filter = "All files (*.*)|*.*" };
 
             this.btnBrowse.Click += new EventHandler(this.btnBrowse_Click);
