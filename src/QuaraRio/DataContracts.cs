@@ -2,60 +2,6 @@
 namespace RallaVan.QuaraRio {
     
     
-    /// <remarks>The status RequestLoanStatus reports; the same states as LoanStatus.</remarks>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CurrentLoanStatus", Namespace="http://schemas.datacontract.org/2004/07/Quarario.wsLoanManagement.Classes")]
-    public enum CurrentLoanStatus : int {
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        PreApproval = 1,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Approved = 2,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        AssetEvaluation = 3,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Completed = 4,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        WaitingFunds = 5,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Active = 6,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Declined = 7,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        WaitingFeedback = 8,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        RequestedCancellation = 9,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Canceled = 10,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        RequestedRelease = 11,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Released = 12,
-    }
-    
     /// <remarks>The key every request but the quote calculation carries.</remarks>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1096,7 +1042,7 @@ namespace RallaVan.QuaraRio {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private CurrentLoanStatus CurrentLoanStatusField;
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public CurrentLoanStatus CurrentLoanStatus {
             get {
                 return this.CurrentLoanStatusField;

@@ -104,7 +104,7 @@ namespace RallaVan.QuaraRio{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LoanStatus", Namespace="http://schemas.datacontract.org/2004/07/Quarario.wsLoanManagement.Clas" +
         "ses")]
-    public enum LoanStatus : int {
+    public enum CurrentLoanStatus : int {
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]

@@ -107,7 +107,7 @@ namespace QuaraRio
         private static void Approval(Q.QuoteApprovalResponse s, Quote q)
         {
             s.QuoteApproved = q.Approved;
-            s.Status = (q.Approved ? Q.LoanStatus.Approved : Q.LoanStatus.PreApproval).ToString();
+            s.Status = (q.Approved ? Q.CurrentLoanStatus.Approved : Q.CurrentLoanStatus.PreApproval).ToString();
         }
 
         public Q.CreateLoanApplicationResponse1 CreateLoanApplication(Q.CreateLoanApplicationRequest1 request)

@@ -191,6 +191,11 @@ namespace RallaVan.Tests
                 Assert.Equal("SIGNED QUOTE", DocType(pf.QuoteFileGUID));
                 Assert.Equal(mails + 1, Files("MailPickupFolder", "*.eml").Length);
 
+                // The first commit's designer hides the approval button and its answer; the handler is wired and works.
+                Screens.Find<Button>(form, "btnGetQuoteStatus").Visible = true;
+                Screens.Click(form, "btnGetQuoteStatus");
+                Assert.True(Screens.Find<CheckBox>(form, "checkEdit7").Checked);
+
                 int printed = Files("PrinterFolder", "A4 Printer-*.pdf").Length;
                 Assert.Contains("Monthly Instalment: " + pf.Installment.ToString("N2"), PrintQuote(form));
                 Assert.Equal(printed + 1, Files("PrinterFolder", "A4 Printer-*.pdf").Length);
@@ -263,14 +268,18 @@ namespace RallaVan.Tests
             Completed();
             using (Form form = Screens.Open("finance", Invoice, Cust))
             {
-                Assert.True(Screens.Find<Control>(form, "xtraTabPage3").Parent != null);
+                TabControl tabs = Screens.Find<TabControl>(form, "xtFinance");
+                tabs.SelectedTab = Screens.Find<TabPage>(form, "xtraTabPage3");
+                Assert.Equal("xtraTabPage3", tabs.SelectedTab.Name);
 
                 List<string> shown = Screens.Answer(DialogResult.Yes, DialogResult.OK);
                 Screens.Click(form, "btnUploadDocuments");
-                Assert.Equal("All Required Documents not Scanned or Loaded?", shown[1]);
+                Assert.Equal(new[] { "Continue to Upload Required Documents?", "All Required Documents not Scanned or Loaded?" }, shown);
 
                 Screens.OnDialog<MelvinixDMS.frmLoadDocuments>(d => Store(d, "Copy Of ID"));
                 Screens.Click(form, "btnLoadID");
+                // The first commit's designer hides the scan button; its handler is wired and works.
+                Screens.Find<Button>(form, "btnScan").Visible = true;
                 Screens.OnDialog<MelvinixDMS.WinForms.frmScan>(d => Store(d, "Proof Of Address"));
                 Screens.Click(form, "btnScan");
 

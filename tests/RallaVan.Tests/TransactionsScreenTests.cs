@@ -48,7 +48,9 @@ namespace RallaVan.Tests
                 PhysicalAddress = new Address { Addressline1 = "3 Main Road", Town = "Durban", PostalCode = "4001" }
             };
             CreateLoanApplicationRequest a = new CreateLoanApplicationRequest { ApiKey = "rallavan-dev-key", QuoteGuid = clsQuaraRioAPI.CalculateLoanRepayment(q, out _).QuoteGuid };
-            return clsQuaraRioAPI.CreateLoanApplication(a, out _).LoanApplicationId;
+            int loan = clsQuaraRioAPI.CreateLoanApplication(a, out string[] response).LoanApplicationId;
+            Assert.Equal("Success", response[0]);
+            return loan;
         }
 
         [Fact]
