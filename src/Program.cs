@@ -5,6 +5,14 @@ namespace RallaVan
 {
     public static class Program
     {
+        static Program()
+        {
+            // Mono's WCF client waits for a reply on the calling thread while it posts part of the
+            // call to that thread's synchronization context: with the WinForms context installed on
+            // the UI thread, a lender call stalls until it times out. The screens run without it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         const string Usage = "RallaVan.exe finance INVOICE CUSTOMER | quotation INVOICE CUSTOMER | transactions | documentation";
 
         /// <summary>

@@ -70,7 +70,9 @@ namespace QuaraRio
 
         private readonly Dictionary<string, Quote> quotes = new Dictionary<string, Quote>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<int, Application> applications = new Dictionary<int, Application>();
-        private int lastApplicationId = 1000;
+        // Application ids go on from the seconds since 2026 at start-up, so a restarted lender does
+        // not hand out an id it gave before.
+        private int lastApplicationId = (int)(DateTime.UtcNow - new DateTime(2026, 1, 1)).TotalSeconds;
 
         private static double Setting(string key)
         {

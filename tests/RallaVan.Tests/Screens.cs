@@ -7,6 +7,12 @@ using Xunit;
 // The screens share one X display and one database: the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
+
 namespace RallaVan.Tests
 {
     /// <summary>
@@ -15,6 +21,13 @@ namespace RallaVan.Tests
     /// </summary>
     internal static class Screens
     {
+        /// <summary>Before any test makes a form, the program's own start-up settings apply.</summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void StartAsTheProgram()
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Program).TypeHandle);
+        }
+
         public static Form Open(params string[] args)
         {
             Form form = Program.CreateForm(args);
