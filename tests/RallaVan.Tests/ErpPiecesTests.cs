@@ -18,11 +18,7 @@ namespace RallaVan.Tests
         public void CreatePDFInvoice_prints_the_invoice_as_a_PDF_into_the_printer_folder()
         {
             string customer = TestRows.UniqueNumber("C");
-            using (MelvinixDataContext DC = new MelvinixDataContext())
-            {
-                DC.Customers.InsertOnSubmit(new Customer { CustomerNumber = customer, Title = "Ms", FirstName = "Thandi", CustomerName = "Mokoena" });
-                DC.SubmitChanges();
-            }
+            TestRows.AddCustomer(customer);
             string invoice = TestRows.UniqueNumber("INV");
             TestRows.AddInvoice(invoice, customer, 5750.00m, 750.00);
 

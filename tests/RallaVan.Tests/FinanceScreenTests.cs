@@ -26,11 +26,7 @@ namespace RallaVan.Tests
         /// <summary>A customer and an invoice of 5000.00 with a 1000.00 deposit, and the screen open on them.</summary>
         private Form Open()
         {
-            using (MelvinixDataContext DC = new MelvinixDataContext())
-            {
-                DC.Customers.InsertOnSubmit(new Customer { CustomerNumber = Cust, CustomerName = "Mokoena", FirstName = "Thabo", Title = "Mr", IdCoNo = "8001015009087", TelCellNumber = "0821234567", EmailAddress = "thabo@example.com", Address1 = "12 Oak Street", Address3 = "Hatfield", Address4 = "Pretoria", AddressCode = "0083" });
-                DC.SubmitChanges();
-            }
+            TestRows.AddCustomer(Cust);
             TestRows.AddInvoice(Invoice, Cust, 5000.00m, 1000);
             // The mail branches export into Temp beside the running program, as the build gives RallaVan.exe.
             Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Temp"));

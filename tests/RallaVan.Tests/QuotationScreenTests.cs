@@ -21,11 +21,7 @@ namespace RallaVan.Tests
         /// <summary>A customer and an invoice of 12500.00 with a 2500 deposit, and the screen open on them.</summary>
         private Form Open()
         {
-            using (MelvinixDataContext DC = new MelvinixDataContext())
-            {
-                DC.Customers.InsertOnSubmit(new Customer { CustomerNumber = Cust, CustomerName = "Mokoena", FirstName = "Thabo", Title = "Mr", IdCoNo = "8001015009087", TelCellNumber = "0821234567", EmailAddress = "thabo@example.com", Address1 = "12 Main Road", Address3 = "Rondebosch", Address4 = "Cape Town", AddressCode = "7700" });
-                DC.SubmitChanges();
-            }
+            TestRows.AddCustomer(Cust);
             TestRows.AddInvoice(Invoice, Cust, 12500.00m, 2500);
             return Screens.Open("quotation", Invoice, Cust);
         }

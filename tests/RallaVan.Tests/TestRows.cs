@@ -51,6 +51,16 @@ namespace RallaVan.Tests
         /// An invoice of one line (VAT 15% inclusive), with its "Invoice" journal and its payment
         /// due, as the ERP writes them.
         /// </summary>
+        /// <summary>A customer as the ERP holds one, with contact and address details.</summary>
+        public static void AddCustomer(string custNumber)
+        {
+            using (MelvinixDataContext DC = new MelvinixDataContext())
+            {
+                DC.Customers.InsertOnSubmit(new Customer { CustomerNumber = custNumber, CustomerName = "Mokoena", FirstName = "Thabo", Title = "Mr", IdCoNo = "8001015009087", TelCellNumber = "0821234567", EmailAddress = "thabo@example.com", Address1 = "12 Oak Street", Address3 = "Hatfield", Address4 = "Pretoria", AddressCode = "0083" });
+                DC.SubmitChanges();
+            }
+        }
+
         public static void AddInvoice(string invoiceNumber, string custNumber, decimal inclusive, double deposit)
         {
             using (MelvinixDataContext DC = new MelvinixDataContext())
