@@ -23,37 +23,36 @@ namespace QuaraRio
         }
 
         /// <summary>
-        /// Runs the work; a refusal (or a request without its body) answers Failure with the reason.
+        /// Runs the work; returns the reason it was refused (or that the request came without its body), else null.
         /// </summary>
-        private static T Answer<T>(T result, object request, Action work) where T : Q.BaseResponse
+        private static string Refused(object request, Action work)
         {
             try
             {
                 if (request == null) throw new Refusal("The request is empty.");
                 lock (Gate) work();
-                result.CallStatusFlag = Q.CallStatusFlag.Success;
+                return null;
             }
             catch (Refusal r)
             {
-                result.CallStatusFlag = Q.CallStatusFlag.Failure;
-                result.Message = r.Message;
+                return r.Message;
             }
+        }
+
+        /// <summary>Runs the work; a refusal answers Failure with the reason.</summary>
+        private static T Answer<T>(T result, object request, Action work) where T : Q.BaseResponse
+        {
+            string refusal = Refused(request, work);
+            result.CallStatusFlag = refusal == null ? Q.CallStatusFlag.Success : Q.CallStatusFlag.Failure;
+            if (refusal != null) result.Message = refusal;
             return result;
         }
 
         private static T AnswerWeb<T>(T result, object request, Action work) where T : W.BaseResponse
         {
-            try
-            {
-                if (request == null) throw new Refusal("The request is empty.");
-                lock (Gate) work();
-                result.CallStatusFlag = W.CallStatusFlag.Success;
-            }
-            catch (Refusal r)
-            {
-                result.CallStatusFlag = W.CallStatusFlag.Failure;
-                result.Message = r.Message;
-            }
+            string refusal = Refused(request, work);
+            result.CallStatusFlag = refusal == null ? W.CallStatusFlag.Success : W.CallStatusFlag.Failure;
+            if (refusal != null) result.Message = refusal;
             return result;
         }
 
