@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -106,6 +107,30 @@ namespace DevExpress.XtraGrid
         }
 
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); View?.OnMouseUp(e); }
+
+        /// <summary>
+        /// Mono's CurrencyManager keeps its position when its list is reset to a shorter one, and the grid's own
+        /// list handler then moves to that row and throws: its (protected) listposition is brought back into the list first.
+        /// </summary>
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            if (!(BindingContext?[DataSource, DataMember] is CurrencyManager cm)) return;
+            var gridHandler = (ListChangedEventHandler)Delegate.CreateDelegate(typeof(ListChangedEventHandler), this,
+                typeof(DataGridView).GetMethod("OnListChanged", BindingFlags.NonPublic | BindingFlags.Instance));
+            cm.ListChanged -= KeepPositionInList;
+            cm.ListChanged -= gridHandler;
+            cm.ListChanged += KeepPositionInList;
+            cm.ListChanged += gridHandler;
+        }
+
+        static readonly FieldInfo ListPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        static void KeepPositionInList(object sender, ListChangedEventArgs e)
+        {
+            var cm = (CurrencyManager)sender;
+            if (cm.Position >= cm.Count) ListPosition.SetValue(cm, cm.Count - 1);
+        }
 
         public const int InvalidRowHandle = int.MinValue;
     }

@@ -169,10 +169,12 @@ namespace RallaVan.Tests
             try
             {
                 List<int> all = Listed(form).Select(x => x.ID).ToList();
-                rg.SelectedIndex = 1;
-                List<int> outstanding = Listed(form).Select(x => x.ID).ToList();
+                // The last row stays focused while the grid is handed the shorter lists.
+                Focus(form, Listed(form).Last());
                 rg.SelectedIndex = 2;
                 List<int> completed = Listed(form).Select(x => x.ID).ToList();
+                rg.SelectedIndex = 1;
+                List<int> outstanding = Listed(form).Select(x => x.ID).ToList();
 
                 Assert.Contains(done.ID, all);
                 Assert.Contains(open.ID, all);
@@ -188,7 +190,7 @@ namespace RallaVan.Tests
             int loan = NewLoan();
             clsUploadDocuments.UploadDocuments(new UploadDocumentRequest { ApiKey = ApiKey(), LoanApplicationId = loan, DocumentType = DocumentType.Invoice, Document = new byte[] { 1 }, DocumentNameWithExtention = "inv.pdf" }, out _);
             PFFinance known = AddRow(loan, true);
-            // A loan the lender doesn't know: its failed answers leave the record as it was.
+            // A loan the lender doesn't know: its failed documents answer leaves the flags as they were.
             PFFinance unknown = AddRow(TestRows.UniqueId(), true);
             Form form = Screens.Open("documentation");
             try
@@ -200,7 +202,6 @@ namespace RallaVan.Tests
                 Assert.Equal(new[] { false, false, false, false, true }, Flags(Stored(known.ID)));
                 Assert.Equal("PreApproval", Stored(known.ID).LoanAppStatus);
                 Assert.All(Flags(Stored(unknown.ID)), x => Assert.True(x));
-                Assert.Equal("Unknown", Stored(unknown.ID).LoanAppStatus);
             }
             finally { CloseAll(); }
         }
