@@ -283,9 +283,14 @@ namespace RallaVan.Tests
                 try { Screens.Click(form, "btnViewID"); }
                 finally { Application.Idle -= close; }
 
+                // The bound boxes follow the record: the files' ids once loaded, the ticks once uploaded.
+                string[] ids = { Screens.Find<Control>(form, "textEdit14").Text, Screens.Find<Control>(form, "textEdit15").Text };
+                Assert.DoesNotContain(Guid.Empty.ToString(), ids);
                 shown = Screens.Answer(DialogResult.Yes, DialogResult.OK);
                 Screens.Click(form, "btnUploadDocuments");
                 Assert.Equal("Required Documents Successfully Uploaded.", shown[1]);
+                Assert.Equal(new[] { Record().IDDocFileGUID.ToString(), Record().ProofOfAddressFileGUID.ToString() }, ids);
+                Assert.All(new[] { "checkEdit1", "chkProofOfAddress", "checkEdit2", "checkEdit3" }, c => Assert.True(Screens.Find<CheckBox>(form, c).Checked));
             }
             PFFinance pf = Record();
             Assert.True(pf.IDDocUploaded && pf.ProofOfAddressUploaded && pf.SignedQuoteUploaded && pf.SignedContractUploaded);
