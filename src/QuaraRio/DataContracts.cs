@@ -1042,7 +1042,7 @@ namespace RallaVan.QuaraRio {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private CurrentLoanStatus CurrentLoanStatusField;
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public CurrentLoanStatus CurrentLoanStatus {
             get {
                 return this.CurrentLoanStatusField;

@@ -155,12 +155,12 @@ namespace QuaraRio
             return new Q.RequestCancellationResponse1 { RequestCancellationResult = s };
         }
 
-        public Q.RequestLoanStatusResponse1 RequestLoanStatus(Q.RequestLoanStatusRequest request)
+        public LoanStatusReply RequestLoanStatus(Q.RequestLoanStatusRequest request)
         {
             Q.RequestLoanStatus r = request.request;
-            Q.RequestLoanStatusResponse s = new Q.RequestLoanStatusResponse();
-            Answer(s, r, () => s.CurrentLoanStatus = lender.Find(r.ApiKey, r.LoanApplicationId).Status);
-            return new Q.RequestLoanStatusResponse1 { RequestLoanStatusResult = s };
+            LoanStatusResult s = new LoanStatusResult();
+            Answer(s, r, () => s.CurrentLoanStatus = lender.Find(r.ApiKey, r.LoanApplicationId).Status.ToString());
+            return new LoanStatusReply { RequestLoanStatusResult = s };
         }
 
         public Q.RequestReleaseResponse1 RequestRelease(Q.RequestReleaseRequest request)

@@ -158,9 +158,14 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void GetLoanStatus_reports_a_new_application_as_awaiting_approval()
+        public void GetLoanStatus_reports_a_new_application_as_awaiting_approval_and_refuses_an_unknown_one()
         {
             Assert.Equal("PreApproval", LoanStatus(Apply(Quote(2500.00, 3).QuoteGuid).LoanApplicationId));
+
+            int unknown = TestRows.UniqueId();
+            RequestLoanStatusRequest request = new RequestLoanStatusRequest { request = new RequestLoanStatus { ApiKey = ApiKey, LoanApplicationId = unknown } };
+            clsCreateLoanApplication.GetLoanStatus(request, out string[] response);
+            Assert.Equal(new[] { "Failure", "Unknown loan application " + unknown + "." }, response);
         }
 
         [Fact]
