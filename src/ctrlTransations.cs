@@ -105,7 +105,7 @@ namespace RallaVan
         {
             if (sender is RadioGroup rg)
             {
-                // This only records the filter in TLF; nothing is reloaded here.
+                // This only records the filter in TLF; Get Data applies it.
                 switch (rg.SelectedIndex)
                 {
                     case 0:
@@ -221,7 +221,22 @@ namespace RallaVan
 
         private void btnProcess_Click(object sender, EventArgs e)
         {
-
+            // As a click on the list, for the value chosen there; keeps the records of the option
+            // chosen in TLF and, with By Date ticked, those applied for within the picker's range.
+            if (lstCustomers.ItemCount == 0)
+            {
+                return;
+            }
+            ByDate = chkByDate.Checked;
+            DateFrom = DTP.DateFrom.Date;
+            DateTo = DTP.DateTo.Date.AddDays(1);
+            CRecords = Classes.clsTransactions.GetFinanceRecords(TCF, lstCustomers.Text).Where(x =>
+                (TLF == Classes.clsTransactions.TransactionListFilter.All
+                || (TLF == Classes.clsTransactions.TransactionListFilter.DepositoPaid && x.DepositoPaid)
+                || (TLF == Classes.clsTransactions.TransactionListFilter.PaidInFull && x.LoanPaidInFullConfirmed)
+                || (TLF == Classes.clsTransactions.TransactionListFilter.ItemsReleased && x.ItemsReleased))
+                && (!ByDate || (x.ApplicationDate >= DateFrom && x.ApplicationDate < DateTo))).ToList();
+            bsPFFinance.DataSource = CRecords;
         }
 
     }

@@ -54,13 +54,18 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void The_list_follows_each_choice_and_a_click_shows_that_customers_finance_records()
+        public void The_list_follows_each_choice_a_click_shows_that_customers_finance_records_and_Get_Data_keeps_the_chosen_ones()
         {
             string cust = TestRows.UniqueNumber("C"), name = "Transactions " + cust;
             string[] inv = { TestRows.UniqueNumber("INV"), TestRows.UniqueNumber("INV") };
             int loan = TestRows.UniqueId();
-            TestRows.AddFinance(cust, name, inv[0], TestRows.UniqueId(), DateTime.Now);
-            TestRows.AddFinance(cust, name, inv[1], loan, DateTime.Now);
+            int paid = TestRows.AddFinance(cust, name, inv[0], TestRows.UniqueId(), DateTime.Now).ID;
+            TestRows.AddFinance(cust, name, inv[1], loan, DateTime.Now.AddMonths(-2));
+            using (MelvinixDataContext DC = new MelvinixDataContext())
+            {
+                DC.PFFinances.Single(x => x.ID == paid).DepositoPaid = true;
+                DC.SubmitChanges();
+            }
             RadioGroup rg = Screens.Find<RadioGroup>(Ctrl, "rGroupCustInfo");
 
             string[] values = { name, cust, inv[0], loan.ToString() };
@@ -71,6 +76,19 @@ namespace RallaVan.Tests
                 ClickEntry(values[i]);
                 Assert.Equal(expected[i], ShownInvoices().OrderBy(x => x).ToArray());
             }
+
+            // Get Data keeps the option's records (All, Paid in Full, Deposito Paid) and, By Date, this month's.
+            rg.SelectedIndex = 1;
+            ClickEntry(cust);
+            var kept = new System.Collections.Generic.List<string[]>();
+            foreach ((int option, bool byDate) in new[] { (0, true), (2, false), (0, false), (1, false) })
+            {
+                Screens.Find<RadioGroup>(Ctrl, "rgOptions").SelectedIndex = option;
+                Screens.Find<CheckEdit>(Ctrl, "chkByDate").Checked = byDate;
+                Screens.Click(Ctrl, "btnProcess");
+                kept.Add(ShownInvoices().OrderBy(x => x).ToArray());
+            }
+            Assert.Equal(new[] { new[] { inv[0] }, new string[0], inv, new[] { inv[0] } }, kept);
 
             // Asks the lender for the first shown record's outstanding documents (the answer is not shown).
             Screens.Click(Ctrl, "btnGetOutstandingDocs");

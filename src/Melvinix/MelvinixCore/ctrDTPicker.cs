@@ -25,5 +25,8 @@ namespace MelvinixCore
             Controls.AddRange(new Control[] { lblFrom, dtFrom, lblTo, dtTo });
             Size = new System.Drawing.Size(300, 33);
         }
+
+        public DateTime DateFrom => (DateTime)dtFrom.EditValue;
+        public DateTime DateTo => (DateTime)dtTo.EditValue;
     }
 }
