@@ -204,6 +204,7 @@ namespace RallaVan
             this.btnCloseInvForm.Size = new System.Drawing.Size(90, 25);
             this.btnCloseInvForm.TabIndex = 8;
             this.btnCloseInvForm.Text = "Close";
+            this.btnCloseInvForm.Click += new System.EventHandler(this.btnCloseInvForm_Click);
             // 
             // panelControl4
             // 

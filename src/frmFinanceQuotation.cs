@@ -283,6 +283,11 @@ namespace RallaVan
             }
             catch (Exception) { }
         }
+        private void btnCloseInvForm_Click(object sender, EventArgs e)
+        {
+            base.Dispose();
+            base.Close();
+        }
         private void btnPrintQ_Click(object sender, EventArgs e)
         {
             DevExpress.XtraPrinting.PrintableComponentLink link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem());

@@ -51,13 +51,15 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Open_ShowsTheInvoiceAndDeposit()
+        public void Open_ShowsTheInvoiceAndDeposit_AndCloseClosesIt()
         {
             using (Form form = Open())
             {
                 Assert.Equal(12500.00.ToString("N2"), Screens.Find<Control>(form, "txtInvoiceAmount").Text);
                 Assert.Equal(2500.00.ToString("N2"), Screens.Find<Control>(form, "txtDeposit").Text);
                 Assert.False(Screens.Find<Button>(form, "btnAcceptQuote").Visible);
+                Screens.Click(form, "btnCloseInvForm");
+                Assert.True(form.IsDisposed);
             }
         }
 
