@@ -561,9 +561,9 @@ namespace RallaVan
             {
                 PFFin.ProofOfAddressFileGUID = FileList.First(x => x.DocType == "PROOF OF ADDRESS").Id;
             }
-            if (FileList.Exists(x => x.DocType == "SIGNED QUOTE"))
+            if (FileList.Exists(x => x.DocType == "SIGNED PF QUOTE"))
             {
-                PFFin.QuoteFileGUID = FileList.First(x => x.DocType == "SIGNED QUOTE").Id;
+                PFFin.QuoteFileGUID = FileList.First(x => x.DocType == "SIGNED PF QUOTE").Id;
             }
             if (FileList.Exists(x => x.DocType == "SIGNED PF CONTRACT"))
             {

@@ -490,7 +490,7 @@ namespace RallaVan
                         stream.Seek(0, SeekOrigin.Begin);
                         byte[] bQuote = stream.ToArray();
 
-                        string cQuoteType = "SIGNED QUOTE";
+                        string cQuoteType = "SIGNED PF QUOTE";
                         string cAppName = "Customers";
                         string cMeta = ThisInvoice.CustomerNumber + ",QuaraRio QUOTE";
                         string cFileName = "QuaraRio QUOTE/" + ThisInvoice.CustomerNumber + "/" + Invoicenumber + ".pdf";
@@ -546,7 +546,7 @@ namespace RallaVan
                         stream.Seek(0, SeekOrigin.Begin);
                         byte[] bQuote = stream.ToArray();
 
-                        string cQuoteType = "SIGNED QUOTE";
+                        string cQuoteType = "SIGNED PF QUOTE";
                         string cAppName = "Customers";
                         string cMeta = ThisInvoice.CustomerNumber + ",QuaraRio QUOTE";
                         string cFileName = "QuaraRio QUOTE/" + ThisInvoice.CustomerNumber + "/" + Invoicenumber + ".pdf";

@@ -40,7 +40,7 @@ namespace RallaVan
             frmLoadDocuments frm = new frmLoadDocuments();
             frm.IsFromExternal = true;
             frm.DocCat = "Customers";
-            frm.DocType = "Signed Quote";
+            frm.DocType = "Signed PF Quote";
             frm.EntityNumber = ThisInvoice.CustomerNumber;
             frm.ShowDialog();
             if (frm.IsSaved)

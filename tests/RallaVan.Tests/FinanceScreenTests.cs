@@ -184,7 +184,7 @@ namespace RallaVan.Tests
                 PFFinance pf = Record();
                 Assert.Equal(4150.00, pf.LoanAmount);
                 Assert.Equal(10000.00, pf.DiscretionaryIncome);
-                Assert.Equal("SIGNED QUOTE", DocType(pf.QuoteFileGUID));
+                Assert.Equal("SIGNED PF QUOTE", DocType(pf.QuoteFileGUID));
                 Assert.Equal(mails + 1, Files("MailPickupFolder", "*.eml").Length);
 
                 // The first commit's designer hides the approval button and its answer; the handler is wired and works.
