@@ -144,10 +144,10 @@ namespace RallaVan
             qr.AmountRepayable = Resp.AmountRepayable;
             qr.Terms = Resp.Terms;
             qr.DateOfFirstDeduction = CLRR.DateOfFirstDeduction;
-            // The final date is the first date plus Terms months, e.g. a first deduction in
-            // January with 12 terms gives January of the next year. With a day like the 31st,
-            // AddMonths moves to the last valid day of that month.
-            qr.DateOfFinalDeduction = CLRR.DateOfFirstDeduction.AddMonths(Resp.Terms);
+            // The final date is the last of the Terms monthly deductions, the first date plus
+            // Terms - 1 months, e.g. a first deduction in January with 12 terms gives December.
+            // With a day like the 31st, AddMonths moves to the last valid day of that month.
+            qr.DateOfFinalDeduction = CLRR.DateOfFirstDeduction.AddMonths(Resp.Terms - 1);
             return qr;
         }
 

@@ -88,7 +88,7 @@ namespace RallaVan.Tests
             Assert.Equal("4 Kerk Street\r\nCentral\r\nBloemfontein\r\n9301", report.Address);
             Assert.Equal(0.02, report.MonthlyInterestRate, 10);
             Assert.Equal(0.05m, report.InitiationFee);
-            Assert.Equal(new DateTime(2031, 7, 31), report.DateOfFinalDeduction);
+            Assert.Equal(new DateTime(2031, 6, 30), report.DateOfFinalDeduction);
         }
 
         [Fact]
