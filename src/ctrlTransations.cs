@@ -229,13 +229,13 @@ namespace RallaVan
             }
             ByDate = chkByDate.Checked;
             DateFrom = DTP.DateFrom.Date;
-            DateTo = DTP.DateTo.Date.AddDays(1);
+            DateTo = DTP.DateTo.Date;
             CRecords = Classes.clsTransactions.GetFinanceRecords(TCF, lstCustomers.Text).Where(x =>
                 (TLF == Classes.clsTransactions.TransactionListFilter.All
                 || (TLF == Classes.clsTransactions.TransactionListFilter.DepositoPaid && x.DepositoPaid)
                 || (TLF == Classes.clsTransactions.TransactionListFilter.PaidInFull && x.LoanPaidInFullConfirmed)
                 || (TLF == Classes.clsTransactions.TransactionListFilter.ItemsReleased && x.ItemsReleased))
-                && (!ByDate || (x.ApplicationDate >= DateFrom && x.ApplicationDate < DateTo))).ToList();
+                && (!ByDate || (x.ApplicationDate >= DateFrom && x.ApplicationDate < DateTo.AddDays(1)))).ToList();
             bsPFFinance.DataSource = CRecords;
         }
 

@@ -1,5 +1,5 @@
 // Stands in for the lender's WCF service contract, declared on the service side (sync only): the same name, namespace, configuration name and
-// actions as the client's src/QuaraRio/ILoanManagement.cs, over the same message types.
+// actions as the client's src/QuaraRio/ILoanManagement.cs, over the same message types (the status reply's wire twin below aside).
 namespace QuaraRio
 {
     using System.ServiceModel;
