@@ -22,11 +22,15 @@ namespace DevExpress.XtraEditors
     static class EditBinding
     {
         // Writes a user's change of EditValue to the bound data at once: under Mono Form.Validate() does
-        // nothing, so the code's Validate() + EndEdit() would otherwise miss the edit.
+        // nothing, so the code's Validate() + EndEdit() would otherwise miss the edit. The designer's bindings
+        // have formatting on, under which an entry the bound property cannot take is not written (the record
+        // keeps its last value); Mono's Binding drops that flag and throws, so the refusal is taken here.
         internal static void WriteBack(Control c)
         {
             foreach (Binding b in c.DataBindings)
-                if (b.PropertyName == "EditValue" && b.DataSourceUpdateMode != DataSourceUpdateMode.Never) b.WriteValue();
+                if (b.PropertyName == "EditValue" && b.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    try { b.WriteValue(); }
+                    catch (Exception x) when (x is ArgumentException || x is FormatException || x.InnerException is FormatException || x is InvalidCastException || x is OverflowException) { }
         }
 
         // Under Mono a BindingSource hands on less than under .NET: a change the code makes to its current item (an
@@ -122,6 +126,7 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
+                if (value != null && !(value is DBNull)) valueType = value.GetType();
                 SetValue(value);
                 fromValue = true;
                 try { Text = value == null || value is DBNull ? "" : Properties.DisplayFormat.Format(value); }
@@ -131,7 +136,6 @@ namespace DevExpress.XtraEditors
 
         void SetValue(object value)
         {
-            if (value != null && !(value is DBNull)) valueType = value.GetType();
             if (Equals(editValue, value)) return;
             editValue = value;
             EditValueChanged?.Invoke(this, EventArgs.Empty);
@@ -178,16 +182,27 @@ namespace DevExpress.XtraEditors
                 int i = -1;
                 for (int k = 0; k < Items.Count; k++) if (Equals(Items[k], value) || Equals(Convert.ToString(Items[k]), Convert.ToString(value))) i = k;
                 fromValue = true;
-                try { if (i >= 0) SelectedIndex = i; else Text = value == null ? "" : Convert.ToString(value); }
+                try { SelectedIndex = i; if (i < 0) Text = value == null ? "" : Convert.ToString(value); }
                 finally { fromValue = false; }
             }
         }
 
+        string reported;
+
         protected override void OnTextChanged(EventArgs e)
         {
+            reported = Text;
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             if (!fromValue) EditBinding.WriteBack(this);
+        }
+
+        // Mono's ComboBox raises no TextChanged when the item picked has the text the box showed before a text
+        // that names no item: the pick is reported here.
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (Text != reported) OnTextChanged(EventArgs.Empty);
         }
     }
 

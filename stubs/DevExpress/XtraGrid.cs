@@ -122,6 +122,28 @@ namespace DevExpress.XtraGrid
             cm.ListChanged -= gridHandler;
             cm.ListChanged += KeepPositionInList;
             cm.ListChanged += gridHandler;
+            cm.CurrentChanged -= FollowCurrent;
+            cm.CurrentChanged += FollowCurrent;
+            FollowCurrent(cm, EventArgs.Empty);
+        }
+
+        // Under .NET a BindingSource passes its current item's PropertyChanged on as an ItemChanged, and the grid
+        // redraws that row; Mono's does not, so the grid follows the current item itself.
+        INotifyPropertyChanged current;
+
+        void FollowCurrent(object sender, EventArgs e)
+        {
+            if (current != null) current.PropertyChanged -= RedrawCurrent;
+            var cm = (CurrencyManager)sender;
+            current = cm.Position >= 0 && cm.Position < cm.Count ? cm.Current as INotifyPropertyChanged : null;
+            if (current != null) current.PropertyChanged += RedrawCurrent;
+        }
+
+        void RedrawCurrent(object sender, PropertyChangedEventArgs e)
+        {
+            if (InvokeRequired) { BeginInvoke(new PropertyChangedEventHandler(RedrawCurrent), sender, e); return; }
+            var row = Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.DataBoundItem == sender);
+            if (row != null) InvalidateRow(row.Index);
         }
 
         static readonly FieldInfo ListPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance);

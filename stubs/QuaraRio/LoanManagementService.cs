@@ -155,12 +155,14 @@ namespace QuaraRio
             return new Q.RequestCancellationResponse1 { RequestCancellationResult = s };
         }
 
-        public LoanStatusReply RequestLoanStatus(Q.RequestLoanStatusRequest request)
+        /// <summary>A status reply always names a status (CurrentLoanStatus has no member 0), so a refusal is a fault with its reason.</summary>
+        public Q.RequestLoanStatusResponse1 RequestLoanStatus(Q.RequestLoanStatusRequest request)
         {
             Q.RequestLoanStatus r = request.request;
-            LoanStatusResult s = new LoanStatusResult();
-            Answer(s, r, () => s.CurrentLoanStatus = lender.Find(r.ApiKey, r.LoanApplicationId).Status.ToString());
-            return new LoanStatusReply { RequestLoanStatusResult = s };
+            Q.RequestLoanStatusResponse s = new Q.RequestLoanStatusResponse();
+            string refusal = Refused(r, () => s.CurrentLoanStatus = lender.Find(r.ApiKey, r.LoanApplicationId).Status);
+            if (refusal != null) throw new FaultException(new FaultReason(refusal), new FaultCode("Client"));
+            return new Q.RequestLoanStatusResponse1 { RequestLoanStatusResult = s };
         }
 
         public Q.RequestReleaseResponse1 RequestRelease(Q.RequestReleaseRequest request)

@@ -5,6 +5,8 @@ namespace QuaraRio
     using System;
     using System.Configuration;
     using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using System.ServiceModel.Dispatcher;
     using System.Threading;
 
     internal static class Program
@@ -30,12 +32,25 @@ namespace QuaraRio
             ServiceHost wcfHost = new ServiceHost(service);
             wcfHost.AddServiceEndpoint(typeof(ILoanManagement), binding, wcf);
             wcfHost.Open();
+            foreach (ChannelDispatcher d in wcfHost.ChannelDispatchers) d.ErrorHandlers.Add(new Refusals());
             ServiceHost asmxHost = new ServiceHost(service);
             asmxHost.AddServiceEndpoint(typeof(wsLoanManagementSoap), binding, asmx);
             asmxHost.Open();
 
             Console.WriteLine("QuaraRio stand-in listening on {0} and {1}", wcf, asmx);
             Thread.Sleep(Timeout.Infinite);
+        }
+
+        /// <summary>Answers a FaultException the service throws with its reason, as WCF does; Mono's host sends an internal-error fault instead.</summary>
+        private sealed class Refusals : IErrorHandler
+        {
+            public bool HandleError(Exception error) { return error is FaultException; }
+
+            public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+            {
+                if (error is FaultException f)
+                    fault = Message.CreateMessage(version, f.CreateMessageFault(), f.Action ?? "http://schemas.microsoft.com/net/2005/12/windowscommunicationfoundation/dispatcher/fault");
+            }
         }
     }
 }

@@ -202,6 +202,7 @@ namespace RallaVan.Tests
                 Assert.Equal(new[] { false, false, false, false, true }, Flags(Stored(known.ID)));
                 Assert.Equal("PreApproval", Stored(known.ID).LoanAppStatus);
                 Assert.All(Flags(Stored(unknown.ID)), x => Assert.True(x));
+                Assert.Equal("Unknown", Stored(unknown.ID).LoanAppStatus);
             }
             finally { CloseAll(); }
         }
@@ -213,12 +214,17 @@ namespace RallaVan.Tests
             Form form = Screens.Open("documentation");
             try
             {
-                Focus(form, P);
+                DataGridViewRow row = Focus(form, P);
+                GridControl grid = Screens.Find<GridControl>(form, "gridControl1");
+                List<System.Drawing.Rectangle> redrawn = new List<System.Drawing.Rectangle>();
+                grid.Invalidated += (s, e) => redrawn.Add(e.InvalidRect);
                 Menu(form, "bbtnRefreshDocs");
                 Menu(form, "bbtnRefreshStatus");
 
                 Assert.All(Flags(Stored(P.ID)), x => Assert.False(x));
                 Assert.Equal("PreApproval", Stored(P.ID).LoanAppStatus);
+                // The focused row shows the change at once.
+                Assert.Contains(redrawn, r => r.IntersectsWith(grid.GetRowDisplayRectangle(row.Index, false)));
             }
             finally { CloseAll(); }
         }
@@ -286,7 +292,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void A_cancelled_dialog_stops_and_a_lender_failure_is_shown_without_marking_the_upload()
+        public void A_cancelled_dialog_stops_and_a_lender_failure_is_shown_without_marking_the_upload_or_the_status()
         {
             // The lender doesn't know this loan application.
             PFFinance P = AddRow(TestRows.UniqueId(), false);
@@ -303,10 +309,13 @@ namespace RallaVan.Tests
                 Menu(form, "mnuUploadQuote");
                 Menu(form, "bbtnUploadInvoice");
 
+                Menu(form, "bbtnRefreshStatus");
+
                 Assert.Equal(3, shown.Count);
                 Assert.Contains(P.LoanApplicationID.ToString(), shown[1]);
                 Assert.Equal(shown[1], shown[2]);
                 Assert.All(Flags(Stored(P.ID)), x => Assert.False(x));
+                Assert.Equal("Unknown", Stored(P.ID).LoanAppStatus);
             }
             finally { CloseAll(); }
         }

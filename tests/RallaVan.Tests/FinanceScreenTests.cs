@@ -65,11 +65,11 @@ namespace RallaVan.Tests
             finally { ReportPrintTool.Previewed = null; }
         }
 
-        /// <summary>Fills in the bank details and submits the loan application.</summary>
+        /// <summary>Fills in the bank details (each list's first item) and submits the loan application.</summary>
         private static void Submit(Form form)
         {
-            Screens.Find<ComboBox>(form, "cmbBank").SelectedItem = Bank.StandardBank;
-            Screens.Find<ComboBox>(form, "cmbAccountType").SelectedItem = AccountType.Current;
+            Screens.Find<ComboBox>(form, "cmbBank").SelectedItem = Bank.BankOfAthens;
+            Screens.Find<ComboBox>(form, "cmbAccountType").SelectedItem = AccountType.Savings;
             Screens.Find<Control>(form, "textEdit19").Text = "T Mokoena";
             Screens.Find<Control>(form, "textEdit20").Text = "62001234567";
             Screens.Answer(DialogResult.Yes);
@@ -211,7 +211,7 @@ namespace RallaVan.Tests
             {
                 Assert.Equal("SN" + Invoice, DC.PFFinanceItems.Single(x => x.LoanApplicationID == pf.LoanApplicationID).SerialNumber);
                 Customer c = DC.Customers.Single(x => x.CustomerNumber == Cust);
-                Assert.Equal(new[] { "62001234567", "Current", "StandardBank" }, new[] { c.BankAccountNumber, c.AccountType, c.Bank });
+                Assert.Equal(new[] { "62001234567", "Savings", "BankOfAthens" }, new[] { c.BankAccountNumber, c.AccountType, c.Bank });
                 Assert.Equal(-4000.00, DC.Journals.Single(x => x.Client == Cust && x.JournalDesc == "PFPayment").Amount);
                 Assert.Single(DC.Journals.Where(x => x.JournalDesc == "PFInvoice" && x.Reference == Invoice));
             }

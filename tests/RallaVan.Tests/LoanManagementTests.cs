@@ -165,7 +165,8 @@ namespace RallaVan.Tests
             int unknown = TestRows.UniqueId();
             RequestLoanStatusRequest request = new RequestLoanStatusRequest { request = new RequestLoanStatus { ApiKey = ApiKey, LoanApplicationId = unknown } };
             clsCreateLoanApplication.GetLoanStatus(request, out string[] response);
-            Assert.Equal(new[] { "Failure", "Unknown loan application " + unknown + "." }, response);
+            Assert.Equal("Failure", response[0]);
+            Assert.Contains("Unknown loan application " + unknown + ".", response[1]);
         }
 
         [Fact]

@@ -64,7 +64,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Calculate_ShowsTheLenderQuoteOnInvoiceLessDeposit()
+        public void Calculate_ShowsTheLenderQuoteOnInvoiceLessDeposit_AndOnAnAmountRetyped()
         {
             using (Form form = Calculated(Open()))
             {
@@ -74,6 +74,12 @@ namespace RallaVan.Tests
                 Assert.Contains("Number of monthly deductions: 3", doc);
                 Assert.Equal("3", Screens.Find<Control>(form, "textEdit9").Text);
                 Assert.True(Screens.Find<Button>(form, "btnAcceptQuote").Visible);
+
+                // The finance amount retyped: an entry that is no number is not taken, the next one is.
+                foreach (string typed in new[] { "", "7000x", "7000" })
+                    Screens.Find<Control>(form, "txtInclusive").Text = typed;
+                Calculated(form);
+                Assert.Contains("Amount financed: " + 7000.00.ToString("N2"), Screens.Find<Control>(form, "richEditControl1").Text);
             }
         }
 
