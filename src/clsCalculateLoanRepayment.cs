@@ -75,30 +75,29 @@ namespace RallaVan {
 
                 Result = resp.CalucateLoanRepaymentResult;
 
-                // Close runs only on the success path here; each catch block closes the client
-                // again itself.
+                // Close runs only on the success path here; each catch block aborts the client
+                // itself.
                 Client.Close();
             }
             catch (System.ServiceModel.FaultException FE)
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                // Closing a faulted channel can itself throw a
-                // CommunicationObjectFaultedException, which would escape this method instead of
-                // being reported through Response.
-                Client.Close();
+                // Abort, not Close: closing a faulted channel would throw again instead of being
+                // reported through Response.
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -133,19 +132,19 @@ namespace RallaVan {
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             // On a caught exception this returns the empty response created at the start, so its
             // Result member may be null.
@@ -181,19 +180,19 @@ namespace RallaVan {
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return resp;
         }
@@ -231,19 +230,19 @@ namespace RallaVan {
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }

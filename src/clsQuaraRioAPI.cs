@@ -51,19 +51,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -95,19 +95,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return resp;
         }
@@ -183,19 +183,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -234,19 +234,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -287,19 +287,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -337,19 +337,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -387,19 +387,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -438,19 +438,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -490,19 +490,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }
@@ -541,19 +541,19 @@ namespace RallaVan
             {
                 Response[0] = "Failure";
                 Response[1] = FE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             catch (System.TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                Client.Close();
+                Client.Abort();
             }
             catch (System.ServiceModel.CommunicationException CE)
             {
                 Response[0] = "Failure";
                 Response[1] = CE.ToString();
-                Client.Close();
+                Client.Abort();
             }
             return Result;
         }

@@ -53,8 +53,8 @@ namespace RallaVan.Classes
 
                 PFResponse = res.CreateLoanApplicationResult;
 
-                // Close is only reached on success and in the three caught exception types. Any
-                // other exception propagates and leaves the client open.
+                // Close is only reached on success; the three caught exception types abort the
+                // client. Any other exception propagates and leaves the client open.
                 client.Close();
             }
             catch (FaultException e)
@@ -63,19 +63,19 @@ namespace RallaVan.Classes
                 // Fault and communication errors pass back the full exception text, but a timeout
                 // passes only the fixed word "TimeoutException".
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
             catch (TimeoutException e)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                client.Close();
+                client.Abort();
             }
             catch (CommunicationException e)
             {
                 Response[0] = "Failure";
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
 
             return PFResponse;
@@ -119,19 +119,19 @@ namespace RallaVan.Classes
             {
                 Response[0] = "Failure";
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
             catch (TimeoutException e)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                client.Close();
+                client.Abort();
             }
             catch (CommunicationException e)
             {
                 Response[0] = "Failure";
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
 
             // On failure this is the freshly constructed wrapper, and its RequestLoanStatusResult
@@ -175,19 +175,19 @@ namespace RallaVan.Classes
             {
                 Response[0] = "Failure";
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
             catch (TimeoutException e)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                client.Close();
+                client.Abort();
             }
             catch (CommunicationException e)
             {
                 Response[0] = "Failure";
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
 
             return res;
@@ -229,19 +229,19 @@ namespace RallaVan.Classes
             {
                 Response[0] = "Failure";
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
             catch (TimeoutException e)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                client.Close();
+                client.Abort();
             }
             catch (CommunicationException e)
             {
                 Response[0] = "Failure";
                 Response[1] = e.ToString();
-                client.Close();
+                client.Abort();
             }
 
             return res;

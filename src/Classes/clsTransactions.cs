@@ -243,7 +243,7 @@ namespace RallaVan.Classes
         /// Adds a processing-fee line priced at ProcPerc[0] percent of the current inclusive total.
         /// It then recomputes the header totals and syncs the invoice journal and payment to the
         /// new total. Calling it twice adds a second fee line computed on the raised total. All
-        /// errors are swallowed.
+        /// errors are swallowed, and an error leaves the invoice, journal and payment unchanged.
         /// </summary>
         public static void InsertPFProcessingFeeInInvoice(string InvoiceNumber)
         {
@@ -287,6 +287,11 @@ namespace RallaVan.Classes
                             InventoryDLLINQ.InsertInventoryWarehouseLineCustom(IDAT, "GENERAL");
                         }
                     }
+
+                    // The fee line, the totals, the journal and the payment are saved together or
+                    // not at all.
+                    DC.Connection.Open();
+                    DC.Transaction = DC.Connection.BeginTransaction();
 
                     // The fee is based on Inclusive before the line is added. Example: 10000.00 at
                     // 2% gives 200.00.
@@ -337,9 +342,9 @@ namespace RallaVan.Classes
 
                     foreach (InvoiceLine x in IVLList)
                     {
-                        // The exclusive amount backs tax out of Total rather than
-                        // Discounted_Total. Example: 115 at TAX 15 gives 115 / 1.15 = 100.
-                        TotalExcl += x.TAX > 0 ? (x.Total.Value) / ((x.TAX / 100) + 1) : x.Total.Value;
+                        // The exclusive amount backs tax out of Discounted_Total, as the
+                        // inclusive total does. Example: 115 at TAX 15 gives 115 / 1.15 = 100.
+                        TotalExcl += x.TAX > 0 ? (x.Discounted_Total.Value) / ((x.TAX / 100) + 1) : x.Discounted_Total.Value;
                     }
                     // VAT is the inclusive total minus the rounded exclusive total. Exclusive
                     // itself is stored unrounded.
@@ -363,6 +368,7 @@ namespace RallaVan.Classes
                     PAY.AmountDue = Convert.ToDouble(IVH.Inclusive.Value);
                     // This single save commits both the journal and the payment changes.
                     DC.SubmitChanges();
+                    DC.Transaction.Commit();
                 }
                 catch (Exception e)
                 {

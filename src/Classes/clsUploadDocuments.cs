@@ -53,7 +53,7 @@ namespace RallaVan.Classes
                 Response[0] = "Failure";
                 Response[1] = ex.ToString();
 
-                loanManagement.Close();
+                loanManagement.Abort();
             }
             catch (TimeoutException)
             {
@@ -61,14 +61,14 @@ namespace RallaVan.Classes
                 // Only the exception name is recorded here, not its message.
                 Response[1] = "TimeoutException";
 
-                loanManagement.Close();
+                loanManagement.Abort();
             }
             catch (CommunicationException ex)
             {
                 Response[0] = "Failure";
                 Response[1] = ex.ToString();
 
-                loanManagement.Close();
+                loanManagement.Abort();
             }
             return rsp;
         }
@@ -96,19 +96,19 @@ namespace RallaVan.Classes
             {
                 Response[0] = "Failure";
                 Response[1] = ex.ToString();
-                loanManagement.Close();
+                loanManagement.Abort();
             }
             catch (TimeoutException)
             {
                 Response[0] = "Failure";
                 Response[1] = "TimeoutException";
-                loanManagement.Close();
+                loanManagement.Abort();
             }
             catch (CommunicationException ex)
             {
                 Response[0] = "Failure";
                 Response[1] = ex.ToString();
-                loanManagement.Close();
+                loanManagement.Abort();
             }
             return rsp;
         }

@@ -161,5 +161,41 @@ namespace RallaVan.Tests
                 Assert.Equal(10404, DC.Payments.Single(x => x.InvoiceNumber == invoice).AmountDue);
             }
         }
+
+        [Fact]
+        public void InsertPFProcessingFeeInInvoice_BacksTaxOutOfTheDiscountedTotals()
+        {
+            string invoice = TestRows.UniqueNumber("INV");
+            TestRows.AddInvoice(invoice, TestRows.UniqueNumber("C"), 1035m, 0);
+            using (MelvinixDataContext DC = new MelvinixDataContext())
+                DC.ExecuteCommand("UPDATE InvoiceLine SET Total = {0} WHERE InvoiceNumber = {1}", 1150.0, invoice);
+
+            clsTransactions.InsertPFProcessingFeeInInvoice(invoice);
+
+            using (MelvinixDataContext DC = new MelvinixDataContext())
+            {
+                // 1035.00 + 2% fee 20.70, of which (1035 + 20.70) / 1.15 = 918.00 is exclusive.
+                InvoiceHeader IVH = DC.InvoiceHeaders.Single(x => x.InvoiceNumber == invoice);
+                Assert.Equal(new decimal?[] { 1055.70m, 918m, 137.70m }, new[] { IVH.Inclusive, IVH.Exclusive, IVH.VAT });
+            }
+        }
+
+        [Fact]
+        public void InsertPFProcessingFeeInInvoice_WithoutAPayment_LeavesTheInvoiceUnchanged()
+        {
+            string invoice = TestRows.UniqueNumber("INV");
+            TestRows.AddInvoice(invoice, TestRows.UniqueNumber("C"), 10000m, 0);
+            using (MelvinixDataContext DC = new MelvinixDataContext())
+                DC.ExecuteCommand("DELETE FROM Payment WHERE InvoiceNumber = {0}", invoice);
+
+            clsTransactions.InsertPFProcessingFeeInInvoice(invoice);
+
+            using (MelvinixDataContext DC = new MelvinixDataContext())
+            {
+                Assert.Equal(1, DC.InvoiceLines.Count(x => x.InvoiceNumber == invoice));
+                Assert.Equal(10000m, DC.InvoiceHeaders.Single(x => x.InvoiceNumber == invoice).Inclusive);
+                Assert.Equal(10000, DC.Journals.Single(x => x.JournalDesc == "Invoice" && x.Reference == invoice).Amount);
+            }
+        }
     }
 }
