@@ -15,7 +15,7 @@ namespace RallaVan
             {
                 // Builds the full record for a newly accepted quote. Every upload, settlement,
                 // release and cancel flag starts false, and the status starts as "PreApproval". A
-                // failure is swallowed, so no row exists and later lookups by quote return null.
+                // failure is passed on to the caller, and no row exists.
                 MelvinixDataLib.MelvinixDataContext dc = new MelvinixDataLib.MelvinixDataContext();
 
                 PFFin = new MelvinixDataLib.PFFinance();
@@ -82,6 +82,7 @@ namespace RallaVan
             }
             catch (Exception)
             {
+                throw;
             }
         }
         //-------------------------------
@@ -94,8 +95,8 @@ namespace RallaVan
                 PFFin = new MelvinixDataLib.PFFinance();
 
                 // Targets the only non-cancelled record for the invoice. If there is none, PFFin
-                // becomes null and the next line's exception is swallowed.
-                PFFin = FDB.PFFinances.Where(x => x.InvoiceNumber == ThisInvoice.InvoiceNumber && x.ContractCancelled == false).FirstOrDefault();
+                // becomes null and the next line's exception is passed on to the caller.
+                PFFin = dc.PFFinances.Where(x => x.InvoiceNumber == ThisInvoice.InvoiceNumber && x.ContractCancelled == false).FirstOrDefault();
 
                 PFFin.QuoteGUID = new Guid(QuoteGUID);
                 PFFin.QuoteAccepted = true;
@@ -116,6 +117,7 @@ namespace RallaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -232,9 +234,8 @@ namespace RallaVan
                 try
                 {
 
-                    // Replaces FDB and PFFin and saves the invoice lines as finance items. Its own
-                    // catch swallows failures, so completion carries on even if no items were
-                    // written.
+                    // Replaces FDB and PFFin and saves the invoice lines as finance items. A
+                    // failure stops the completion and is shown by the catch below.
                     UpdatePFFinanceRecord();
 
                     /*************************************************************************/
@@ -454,6 +455,7 @@ namespace RallaVan
             }
             catch (Exception)
             {
+                throw;
             }
         }
         //-------------------------------

@@ -132,7 +132,7 @@ namespace RallaVan
 
         /// <summary>
         /// Commits any pending grid edit, then starts the bulk refresh. A second click while the
-        /// worker runs does nothing.
+        /// worker runs does nothing, and the control takes no input until the refresh ends.
         /// </summary>
         private void btnGetOutstandingDocs_Click(object sender, EventArgs e)
         {
@@ -144,6 +144,7 @@ namespace RallaVan
                 // threading exception.
                 DevExpress.Data.CurrencyDataController.DisableThreadingProblemsDetection = true;
                 progressPanel2.Visible = true;
+                Enabled = false;
                 bgwRefreshDocs.RunWorkerAsync();
             }
         }
@@ -254,12 +255,15 @@ namespace RallaVan
         }
 
         /// <summary>
-        /// Only hides the progress panel. Any error from the worker is not inspected here, and the
+        /// Hides the progress panel, takes input again and shows an error from the worker. The
         /// grid is not reloaded.
         /// </summary>
         private void bgwRefreshDocs_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel2.Visible = false;
+            Enabled = true;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -452,6 +456,7 @@ namespace RallaVan
                     if (!bgwUploadInvoice.IsBusy)
                     {
                         progressPanel2.Visible = true;
+                        Enabled = false;
                         bgwUploadInvoice.RunWorkerAsync();
                     }
                 }
@@ -466,8 +471,8 @@ namespace RallaVan
 
         /// <summary>
         /// Runs on the worker thread. It builds the invoice PDF, reads the whole file into memory
-        /// and sends it to QuaraRio as type Invoice. The outcome reaches the UI thread only through
-        /// ResponseS.
+        /// and sends it to QuaraRio as type Invoice. The outcome reaches the UI thread through
+        /// ResponseS, and an error through RunWorkerCompleted.
         /// </summary>
         private long UploadInvoice(BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
@@ -488,6 +493,7 @@ namespace RallaVan
                     // Read call fills it.
                     Byte[] B = new byte[S.Length];
                     S.Read(B, 0, B.Length);
+                    S.Close();
                     QuaraRio.UploadDocumentRequest R = new QuaraRio.UploadDocumentRequest();
                     R.ApiKey = ApIKey;
                     R.Document = B;
@@ -506,14 +512,19 @@ namespace RallaVan
         }
 
         /// <summary>
-        /// A first ResponseS entry of "Failure" shows the second entry as the error. Any other
-        /// value is treated as success and sets InvoiceUploaded on the record captured at click
-        /// time.
+        /// An error from the worker is shown. Otherwise a first ResponseS entry of "Failure" shows
+        /// the second entry as the error. Any other value is treated as success and sets
+        /// InvoiceUploaded on the record captured at click time.
         /// </summary>
         private void bgwUploadInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel2.Visible = false;
-            if (ResponseS[0] == "Failure")
+            Enabled = true;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (ResponseS[0] == "Failure")
             {
                 XtraMessageBox.Show(ResponseS[1], "Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -20,7 +20,7 @@ namespace RallaVan
         {
             // Clears whatever the designer put in pnlDTP, then docks the date picker there to fill
             // the panel.
-            for (int x = 0; x < pnlDTP.Controls.Count; x++)
+            for (int x = pnlDTP.Controls.Count - 1; x >= 0; x--)
             {
                 pnlDTP.Controls.RemoveAt(x);
             }

@@ -573,6 +573,7 @@ namespace RallaVan
                     bsBankAccount.AddNew();
                     bsBankAccount.DataSource = BankInfo;
 
+                    btnAcceptQuote.Visible = false;
                     btnPrintQ.Visible = true;
                 }
             }

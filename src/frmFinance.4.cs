@@ -294,7 +294,8 @@ namespace RallaVan
                     // Hides the load buttons for documents now uploaded, and hides the upload
                     // button once all four are done.
                     SetDocumentsButtons();
-                    XtraMessageBox.Show("Required Documents Successfully Uploaded.", "Upload", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (PFFin.IDDocUploaded && PFFin.ProofOfAddressUploaded && PFFin.SignedQuoteUploaded && PFFin.SignedContractUploaded)
+                        XtraMessageBox.Show("Required Documents Successfully Uploaded.", "Upload", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }

@@ -161,16 +161,16 @@ namespace RallaVan
             if (ThisF == null)
             {
                 //Insert record 
-                InsertPFFinanceRecord();
+                if (!InsertPFFinanceRecord()) return;
             }
             else
             {
                 //Update Record
-                UpdatePFFinanceRecordQ();
+                if (!UpdatePFFinanceRecordQ()) return;
             }
 
-            // Printing runs after the save attempt. Save errors are caught inside the helpers, so
-            // the quote is printed either way.
+            // Printing runs after the record is saved. A save error is shown by the helper, and
+            // the quote is then neither printed nor offered for approval.
             DevExpress.XtraPrinting.PrintableComponentLink link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem());
             link.Component = richEditControl1;
             link.Print(melvinix.PubClass.PMyDefaultPrinter);
@@ -180,7 +180,7 @@ namespace RallaVan
             btnRequestApproval.Visible = true;
             btnPrintQ.Visible = true;
         }
-        private void InsertPFFinanceRecord()
+        private bool InsertPFFinanceRecord()
         {
             try
             {
@@ -190,8 +190,8 @@ namespace RallaVan
                 PFFin.CustomerName = ThisInvoice.CustomerName;
                 PFFin.InvoiceNumber = ThisInvoice.InvoiceNumber;
                 PFFin.ApplicationDate = DateTime.Now;
-                // new Guid throws if the quote id is not in GUID form. The catch below then ends
-                // the insert with nothing saved.
+                // new Guid throws if the quote id is not in GUID form. The catch below then shows
+                // the error, and nothing is saved.
                 PFFin.QuoteGUID = new Guid(QuoteGUID);
                 PFFin.QuoteAccepted = true;
                 PFFin.QuoteApproved = false;
@@ -256,10 +256,15 @@ namespace RallaVan
 
                 FDB.PFFinances.InsertOnSubmit(PFFin);
                 FDB.SubmitChanges();
+                return true;
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
         }
-        private void UpdatePFFinanceRecordQ()
+        private bool UpdatePFFinanceRecordQ()
         {
             try
             {
@@ -280,8 +285,13 @@ namespace RallaVan
                 PFFin.Installment = Resp.MonthlyDeduction;
                 PFFin.PFAmount = Math.Round(Resp.AmountRepayable, 2);
                 FDB.SubmitChanges();
+                return true;
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
         }
         private void btnCloseInvForm_Click(object sender, EventArgs e)
         {
@@ -320,13 +330,15 @@ namespace RallaVan
                 FDB = new MelvinixDataLib.MelvinixDataContext();
                 PFFin = new MelvinixDataLib.PFFinance();
                 PFFin = (from z in FDB.PFFinances where z.InvoiceNumber == ThisInvoice.InvoiceNumber select z).FirstOrDefault();
-                // The lender's status text is stored. The approved flag is written as false here
-                // whatever the response says.
+                // The lender's status text and approved flag are stored.
                 PFFin.QuoteStatus = QARes.Status;
-                PFFin.QuoteApproved = false;
+                PFFin.QuoteApproved = QARes.QuoteApproved;
                 FDB.SubmitChanges();
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

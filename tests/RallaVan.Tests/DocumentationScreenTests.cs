@@ -196,7 +196,11 @@ namespace RallaVan.Tests
             try
             {
                 Screens.Find<DevExpress.XtraEditors.RadioGroup>(form, "rgFilter").SelectedIndex = 2;
+                PFFinance shown = Listed(form).Single(x => x.ID == known.ID);
                 Screens.Click(form, "btnGetOutstandingDocs");
+                // Process, pressed while the refresh works through the list, waits for it.
+                SpinWait.SpinUntil(() => !shown.IDDocUploaded, 30000);
+                Screens.Click(form, "btnProcess");
                 WaitWorker(form);
 
                 Assert.Equal(new[] { false, false, false, false, true }, Flags(Stored(known.ID)));

@@ -186,6 +186,7 @@ namespace RallaVan.Tests
                 Assert.Equal(10000.00, pf.DiscretionaryIncome);
                 Assert.Equal("SIGNED PF QUOTE", DocType(pf.QuoteFileGUID));
                 Assert.Equal(mails + 1, Files("MailPickupFolder", "*.eml").Length);
+                Assert.False(Screens.Find<Button>(form, "btnAcceptQuote").Visible);
 
                 // The first commit's designer hides the approval button and its answer; the handler is wired and works.
                 Screens.Find<Button>(form, "btnGetQuoteStatus").Visible = true;

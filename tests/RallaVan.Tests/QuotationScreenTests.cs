@@ -168,6 +168,7 @@ namespace RallaVan.Tests
                 Assert.Equal("Approved", Screens.Find<Control>(form, "textEdit23").Text);
                 Assert.True(Screens.Find<CheckBox>(form, "checkEdit7").Checked);
                 Assert.Equal("Approved", Record().QuoteStatus);
+                Assert.True(Record().QuoteApproved);
             }
         }
     }
