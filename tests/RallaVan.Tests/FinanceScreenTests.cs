@@ -76,7 +76,7 @@ namespace RallaVan.Tests
             Screens.Click(form, "btnSubmitApp");
         }
 
-        /// <summary>Jobs 1 to 3 unsigned: accepted and printed, submitted, completed and printed.</summary>
+        /// <summary>Unsigned: accepted and printed, submitted, completed and printed.</summary>
         private void Completed()
         {
             using (Form form = Open())
@@ -135,7 +135,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Job1_Open_loads_the_invoice_and_Calculate_shows_the_lenders_quote_with_its_signature_table()
+        public void Open_loads_the_invoice_and_Calculate_shows_the_lenders_quote_with_its_signature_table()
         {
             using (Form form = Open())
             {
@@ -156,7 +156,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Job1_Affordability_missing_answered_Yes_stops_the_calculation()
+        public void Affordability_missing_answered_Yes_stops_the_calculation()
         {
             using (Form form = Open())
             {
@@ -171,7 +171,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Job2_Accept_stores_the_record_and_quote_and_mails_it_then_Print_prints_it_with_the_information_letter()
+        public void Accept_stores_the_record_and_quote_and_mails_it_then_Print_prints_it_with_the_information_letter()
         {
             int mails = Files("MailPickupFolder", "*.eml").Length;
             using (Form form = Open())
@@ -200,7 +200,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Job3_Submit_shows_the_contract_and_Complete_writes_items_bank_details_journals_sms_and_contract()
+        public void Submit_shows_the_contract_and_Complete_writes_items_bank_details_journals_sms_and_contract()
         {
             int sms = Files("SmsOutboxFolder", "*.txt").Length;
             Completed();
@@ -220,7 +220,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Job2_and_3_Signatures_sign_quote_and_contract_and_Complete_uploads_both()
+        public void Signatures_sign_quote_and_contract_and_Complete_uploads_both()
         {
             // The signature pad is switched on in App.config as Mono keeps it loaded (its settings are read-only).
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
@@ -260,7 +260,7 @@ namespace RallaVan.Tests
         }
 
         [Fact]
-        public void Job4_Documentation_loads_scans_views_and_uploads_the_required_documents()
+        public void Documentation_loads_scans_views_and_uploads_the_required_documents()
         {
             Completed();
             using (Form form = Screens.Open("finance", Invoice, Cust))

@@ -9,7 +9,7 @@ using Xunit;
 namespace RallaVan.Tests
 {
     /// <summary>
-    /// The lender's WCF jobs (LoanManagement.svc) through clsCalculateLoanRepayment, clsCreateLoanApplication and
+    /// The lender's WCF calls (LoanManagement.svc) through clsCalculateLoanRepayment, clsCreateLoanApplication and
     /// clsUploadDocuments, against the lender stand-in (stubs/QuaraRio) at the address in App.config.
     /// </summary>
     public class LoanManagementTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace RallaVan.Tests
 {
     /// <summary>
-    /// The lender's ASMX jobs (wsLoanManagement.asmx) through clsQuaraRioAPI, against the lender stand-in
+    /// The lender's ASMX calls (wsLoanManagement.asmx) through clsQuaraRioAPI, against the lender stand-in
     /// (stubs/QuaraRio) at the address in App.config.
     /// </summary>
     public class QuaraRioAPITests
