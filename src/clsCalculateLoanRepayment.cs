@@ -62,11 +62,6 @@ namespace RallaVan {
             {
                 Client.Open();
                 resp = Client.CalucateLoanRepayment(request);
-                // ResultF is never read. The ToString call would still throw a
-                // NullReferenceException if the result came back null, and that exception is not
-                // one of the caught types.
-                string ResultF = resp.CalucateLoanRepaymentResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.CalucateLoanRepaymentResult.CallStatusFlag.ToString();
                 // The comparison is ordinal and case-sensitive against the enum name, so a renamed
@@ -103,13 +98,11 @@ namespace RallaVan {
         }
 
         /// <summary>
-        /// Passes the caller's request straight to the proxy. The locally built request object is
-        /// never used.
+        /// Passes the caller's request straight to the proxy.
         /// </summary>
         public static RequestQuoteApprovalResponse RequestQuoteApproval(RequestQuoteApprovalRequest QAR, out string[] Response)
         {
             Response = new string[2];
-            RequestQuoteApprovalRequest request = new RequestQuoteApprovalRequest();
             RequestQuoteApprovalResponse resp = new RequestQuoteApprovalResponse();
 
             //Set client
@@ -120,8 +113,6 @@ namespace RallaVan {
             {
                 Client.Open();
                 resp = Client.RequestQuoteApproval(QAR);
-                string ResultF = resp.RequestQuoteApprovalResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.RequestQuoteApprovalResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.RequestQuoteApprovalResult.Message.ToString(); }
@@ -168,8 +159,6 @@ namespace RallaVan {
             {
                 Client.Open();
                 resp = Client.GetQuoteStatus(QSR);
-                string ResultF = resp.GetQuoteStatusResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.GetQuoteStatusResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.GetQuoteStatusResult.Message.ToString(); }
@@ -198,13 +187,12 @@ namespace RallaVan {
         }
 
         /// <summary>
-        /// Sends the caller's request directly; the request object created below is unused. Result
-        /// is unwrapped from the message contract only on success.
+        /// Sends the caller's request directly. Result is unwrapped from the message contract only
+        /// on success.
         /// </summary>
         public static RequestSettlementResponse RequestSettlement(RequestSettlementRequest SettlementRequest, out string[] Response)
         {
             Response = new string[2];
-            RequestSettlementRequest request = new RequestSettlementRequest();
             RequestSettlementResponse1 resp = new RequestSettlementResponse1();
             RequestSettlementResponse Result = new RequestSettlementResponse();
 
@@ -216,8 +204,6 @@ namespace RallaVan {
             {
                 Client.Open();
                 resp = Client.RequestSettlement(SettlementRequest);
-                string ResultF = resp.RequestSettlementResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.RequestSettlementResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.RequestSettlementResult.Message.ToString(); }

@@ -37,8 +37,6 @@ namespace RallaVan
             {
                 Client.Open();
                 resp = Client.CalucateLoanRepayment(request);
-                string ResultF = resp.CalucateLoanRepaymentResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.CalucateLoanRepaymentResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.CalucateLoanRepaymentResult.Message.ToString(); }
@@ -83,8 +81,6 @@ namespace RallaVan
             {
                 Client.Open();
                 resp = Client.CalucateOnlyLoanRepayment(CLRR);
-                string ResultF = resp.CalucateOnlyLoanRepaymentResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.CalucateOnlyLoanRepaymentResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.CalucateOnlyLoanRepaymentResult.Message.ToString(); }
@@ -137,9 +133,8 @@ namespace RallaVan
             qr.MonthlyInterestRate = (Resp.InterestRate / 12.0) / 100.0;
             qr.MonthlyInstalment = Resp.MonthlyDeduction;
             qr.LifeInsurance = Resp.Insurance;
-            // This is a fixed value and ignores Resp.InitiationFee. Converting it from a float
-            // gives 0.05 because Convert.ToDecimal rounds to seven significant digits.
-            qr.InitiationFee = Convert.ToDecimal(0.05f);
+            // This is a fixed value and ignores Resp.InitiationFee.
+            qr.InitiationFee = 0.05m;
             qr.ServiceFee = Resp.ServiceFee;
             qr.AmountRepayable = Resp.AmountRepayable;
             qr.Terms = Resp.Terms;
@@ -152,27 +147,23 @@ namespace RallaVan
         }
 
         /// <summary>
-        /// Sends a quote approval request and returns the full response wrapper; the
-        /// QuoteApprovalResponse created here is never used.
+        /// Sends a quote approval request and returns the full response wrapper.
         /// </summary>
-        public static RequestQuoteApprovalResponse AcceptQuote(RequestQuoteApprovalRequest CLRR, out string[] Response)
+        public static RequestQuoteApprovalResponse AcceptQuote(RequestQuoteApprovalRequest QAR, out string[] Response)
         {
             Response = new string[2];
             RequestQuoteApprovalRequest1 request = new RequestQuoteApprovalRequest1();
-            QuoteApprovalResponse resp = new QuoteApprovalResponse();
             RequestQuoteApprovalResponse Result = new RequestQuoteApprovalResponse();
 
             //Set client
             wsLoanManagementSoapClient Client = new wsLoanManagementSoapClient();
 
             //Activate Request
-            request.request = CLRR;
+            request.request = QAR;
             try
             {
                 Client.Open();
                 Result = Client.RequestQuoteApproval(request);
-                string ResultF = Result.RequestQuoteApprovalResult.CallStatusFlag.ToString();
-
 
                 Response[0] = Result.RequestQuoteApprovalResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = Result.RequestQuoteApprovalResult.Message.ToString(); }
@@ -220,8 +211,6 @@ namespace RallaVan
             {
                 Client.Open();
                 resp = Client.GetQuoteStatus(req);
-                string ResultF = resp.GetQuoteStatusResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.GetQuoteStatusResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.GetQuoteStatusResult.Message.ToString(); }
@@ -256,7 +245,7 @@ namespace RallaVan
         /// received the request, the application may already exist remotely even though "Failure"
         /// is reported, so a blind retry could create a duplicate.
         /// </summary>
-        public static CreateLoanApplicationResponse CreateLoanApplication(CreateLoanApplicationRequest CLRR,
+        public static CreateLoanApplicationResponse CreateLoanApplication(CreateLoanApplicationRequest CLAR,
             out string[] Response)
         {
             Response = new string[2];
@@ -268,13 +257,11 @@ namespace RallaVan
             wsLoanManagementSoapClient Client = new wsLoanManagementSoapClient();
 
             //Activate Request
-            request.request = CLRR;
+            request.request = CLAR;
             try
             {
                 Client.Open();
                 resp = Client.CreateLoanApplication(request);
-                string ResultF = resp.CreateLoanApplicationResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.CreateLoanApplicationResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.CreateLoanApplicationResult.Message.ToString(); }
@@ -307,7 +294,7 @@ namespace RallaVan
         /// <summary>
         /// Queries loan status; on a caught exception the returned object is the empty default.
         /// </summary>
-        public static RequestLoanStatusResponse GetLoanStatus(RequestLoanStatus CLRR, out string[] Response)
+        public static RequestLoanStatusResponse GetLoanStatus(RequestLoanStatus LoanStatusRequest, out string[] Response)
         {
             Response = new string[2];
             RequestLoanStatusRequest request = new RequestLoanStatusRequest();
@@ -318,13 +305,11 @@ namespace RallaVan
             wsLoanManagementSoapClient Client = new wsLoanManagementSoapClient();
 
             //Activate Request
-            request.request = CLRR;
+            request.request = LoanStatusRequest;
             try
             {
                 Client.Open();
                 resp = Client.RequestLoanStatus(request);
-                string ResultF = resp.RequestLoanStatusResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.RequestLoanStatusResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.RequestLoanStatusResult.Message.ToString(); }
@@ -357,7 +342,7 @@ namespace RallaVan
         /// <summary>
         /// Queries loan details; on a caught exception the returned object is the empty default.
         /// </summary>
-        public static RequestLoanDetailsResponse GetLoanDetails(RequestLoanDetails CLRR, out string[] Response)
+        public static RequestLoanDetailsResponse GetLoanDetails(RequestLoanDetails LoanDetailsRequest, out string[] Response)
         {
             Response = new string[2];
             RequestLoanDetailsRequest request = new RequestLoanDetailsRequest();
@@ -368,13 +353,11 @@ namespace RallaVan
             wsLoanManagementSoapClient Client = new wsLoanManagementSoapClient();
 
             //Activate Request
-            request.request = CLRR;
+            request.request = LoanDetailsRequest;
             try
             {
                 Client.Open();
                 resp = Client.RequestLoanDetails(request);
-                string ResultF = resp.RequestLoanDetailsResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.RequestLoanDetailsResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.RequestLoanDetailsResult.Message.ToString(); }
@@ -424,8 +407,6 @@ namespace RallaVan
             {
                 Client.Open();
                 resp = Client.UploadDocument(request);
-                string ResultF = resp.UploadDocumentResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.UploadDocumentResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.UploadDocumentResult.Message.ToString(); }
@@ -459,7 +440,7 @@ namespace RallaVan
         /// Lists documents still outstanding; on a caught exception the returned object is the
         /// empty default.
         /// </summary>
-        public static GetOutstandingDocumentsResponse GetOutstandingDocs(GetOutstandingDocumentsRequest CLRR,
+        public static GetOutstandingDocumentsResponse GetOutstandingDocs(GetOutstandingDocumentsRequest ODRQ,
             out string[] Response)
         {
             Response = new string[2];
@@ -471,13 +452,11 @@ namespace RallaVan
             wsLoanManagementSoapClient Client = new wsLoanManagementSoapClient();
 
             //Activate Request
-            request.request = CLRR;
+            request.request = ODRQ;
             try
             {
                 Client.Open();
                 resp = Client.GetOutstandingDocuments(request);
-                string ResultF = resp.GetOutstandingDocumentsResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.GetOutstandingDocumentsResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.GetOutstandingDocumentsResult.Message.ToString(); }
@@ -511,7 +490,7 @@ namespace RallaVan
         /// Requests a settlement figure; on a caught exception the returned object is the empty
         /// default.
         /// </summary>
-        public static RequestSettlementResponse GetSettlement(RequestSettlementRequest CLRR, out string[] Response)
+        public static RequestSettlementResponse GetSettlement(RequestSettlementRequest SettlementRequest, out string[] Response)
         {
             Response = new string[2];
             RequestSettlementRequest1 request = new RequestSettlementRequest1();
@@ -522,13 +501,11 @@ namespace RallaVan
             wsLoanManagementSoapClient Client = new wsLoanManagementSoapClient();
 
             //Activate Request
-            request.request = CLRR;
+            request.request = SettlementRequest;
             try
             {
                 Client.Open();
                 resp = Client.RequestSettlement(request);
-                string ResultF = resp.RequestSettlementResult.CallStatusFlag.ToString();
-
 
                 Response[0] = resp.RequestSettlementResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success") { Response[1] = resp.RequestSettlementResult.Message.ToString(); }
@@ -564,22 +541,17 @@ namespace RallaVan
         /// </summary>
         public static string CreateLoanNumber(int LoanApplicationID)
         {
-            string Result = "";
-
             // A negative ID counts its minus sign as a digit. IDs of ten or more digits get no
             // padding, because the loop does not run.
-            int Numbers = LoanApplicationID.ToString().Length;
-            string First = "PFN-";
-            string Second = "";
-            for (int i = 0; i < (10 - Numbers); i++)
+            int Digits = LoanApplicationID.ToString().Length;
+            string Prefix = "PFN-";
+            string Zeros = "";
+            for (int i = 0; i < (10 - Digits); i++)
             {
-                Second += "0";
+                Zeros += "0";
             }
 
-            Result = First + Second + LoanApplicationID.ToString();
-
-
-            return Result;
+            return Prefix + Zeros + LoanApplicationID.ToString();
         }
 
         /// <summary>

@@ -38,10 +38,6 @@ namespace RallaVan.Classes
 
                 res = client.CreateLoanApplication(req);
 
-                string stat = res.CreateLoanApplicationResult.CallStatusFlag.ToString();
-
-
-
                 // The status flag is compared as text, so a flag that is renamed to anything other
                 // than "Success" is treated as a failure.
                 Response[0] = res.CreateLoanApplicationResult.CallStatusFlag.ToString();
@@ -89,8 +85,7 @@ namespace RallaVan.Classes
         {
             Response = new string[2];
 
-            RequestLoanStatusResponse1 req = new RequestLoanStatusResponse1();
-            RequestLoanStatusResponse res = new RequestLoanStatusResponse();
+            RequestLoanStatusResponse1 resp = new RequestLoanStatusResponse1();
             LoanManagementClient client = new LoanManagementClient();
 
             try
@@ -99,19 +94,13 @@ namespace RallaVan.Classes
 
                 // The generated proxy takes the inner request directly here and returns a wrapper
                 // whose result is RequestLoanStatusResult.
-                req = client.RequestLoanStatus(LoanStatusRequest);
+                resp = client.RequestLoanStatus(LoanStatusRequest);
 
-                string stat = req.RequestLoanStatusResult.CallStatusFlag.ToString();
-
-    
-
-                Response[0] = req.RequestLoanStatusResult.CallStatusFlag.ToString();
+                Response[0] = resp.RequestLoanStatusResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success")
                 {
-                    Response[1] = req.RequestLoanStatusResult.Message.ToString();
+                    Response[1] = resp.RequestLoanStatusResult.Message.ToString();
                 }
-
-                res = req.RequestLoanStatusResult;
 
                 client.Close();
             }
@@ -136,7 +125,7 @@ namespace RallaVan.Classes
 
             // On failure this is the freshly constructed wrapper, and its RequestLoanStatusResult
             // may be unset.
-            return req;
+            return resp;
         }
 
         /// <summary>
@@ -147,7 +136,7 @@ namespace RallaVan.Classes
         {
             Response = new string[2];
 
-            RequestCancellationResponse1 req = new RequestCancellationResponse1();
+            RequestCancellationResponse1 resp = new RequestCancellationResponse1();
             RequestCancellationResponse res = new RequestCancellationResponse();
             LoanManagementClient client = new LoanManagementClient();
 
@@ -155,19 +144,15 @@ namespace RallaVan.Classes
             {
                 client.Open();
 
-                req = client.RequestCancellation(CancellationRequest);
+                resp = client.RequestCancellation(CancellationRequest);
 
-                string stat = req.RequestCancellationResult.CallStatusFlag.ToString();
-
-
-
-                Response[0] = req.RequestCancellationResult.CallStatusFlag.ToString();
+                Response[0] = resp.RequestCancellationResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success")
                 {
-                    Response[1] = req.RequestCancellationResult.Message.ToString();
+                    Response[1] = resp.RequestCancellationResult.Message.ToString();
                 }
 
-                res = req.RequestCancellationResult;
+                res = resp.RequestCancellationResult;
 
                 client.Close();
             }
@@ -201,7 +186,7 @@ namespace RallaVan.Classes
         {
             Response = new string[2];
 
-            RequestReleaseResponse1 req = new RequestReleaseResponse1();
+            RequestReleaseResponse1 resp = new RequestReleaseResponse1();
             RequestReleaseResponse res = new RequestReleaseResponse();
             LoanManagementClient client = new LoanManagementClient();
 
@@ -209,19 +194,15 @@ namespace RallaVan.Classes
             {
                 client.Open();
 
-                req = client.RequestRelease(ReleaseRequest);
+                resp = client.RequestRelease(ReleaseRequest);
 
-                string stat = req.RequestReleaseResult.CallStatusFlag.ToString();
-
-
-
-                Response[0] = req.RequestReleaseResult.CallStatusFlag.ToString();
+                Response[0] = resp.RequestReleaseResult.CallStatusFlag.ToString();
                 if (Response[0] != "Success")
                 {
-                    Response[1] = req.RequestReleaseResult.Message.ToString();
+                    Response[1] = resp.RequestReleaseResult.Message.ToString();
                 }
 
-                res = req.RequestReleaseResult;
+                res = resp.RequestReleaseResult;
 
                 client.Close();
             }

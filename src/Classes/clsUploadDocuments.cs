@@ -34,7 +34,6 @@ namespace RallaVan.Classes
 
                 rs = loanManagement.UploadDocument(rq);
 
-                string call = rs.UploadDocumentResult.CallStatusFlag.ToString();
                 Response[0] = rs.UploadDocumentResult.CallStatusFlag.ToString();
                 // Any flag other than Success is treated as a failure and its Message is copied
                 // into Response[1]; on success Response[1] stays null.
@@ -83,7 +82,6 @@ namespace RallaVan.Classes
                 loanManagement.Open();
                 rsp = loanManagement.GetOutstandingDocuments(ODRQ);
 
-                string call = rsp.GetOutstandingDocumentsResult.CallStatusFlag.ToString();
                 Response[0] = rsp.GetOutstandingDocumentsResult.CallStatusFlag.ToString();
                 // This matches the UploadDocuments rule: only "Success" leaves Response[1] null.
                 if (Response[0] != "Success")
