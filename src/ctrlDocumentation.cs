@@ -26,7 +26,7 @@ namespace RallaVan
 {
     public partial class ctrlDocumentation : XtraUserControl
     {
-        #region Protected members
+        #region Private members
 
         /// <summary>
         /// Says whether a document comes from a file picked on disk (Load) or from the scanner
@@ -75,7 +75,7 @@ namespace RallaVan
         private string[] Response = new string[2];
         private string[] ResponseS;
 
-        #endregion Protected members
+        #endregion Private members
 
         public ctrlDocumentation()
         {
@@ -237,7 +237,6 @@ namespace RallaVan
                         // Otherwise the stored text stays as it was.
                         if (U.RequestLoanStatusResult != null)
                         {
-                            QuaraRio.CurrentLoanStatus C = U.RequestLoanStatusResult.CurrentLoanStatus;
                             P.LoanAppStatus = U.RequestLoanStatusResult.CurrentLoanStatus.ToString();
                         }
                     }
@@ -289,7 +288,6 @@ namespace RallaVan
             U = clsCreateLoanApplication.GetLoanStatus(T, out Response);
             if (U.RequestLoanStatusResult != null)
             {
-                QuaraRio.CurrentLoanStatus C = U.RequestLoanStatusResult.CurrentLoanStatus;
                 PFRecord.LoanAppStatus = U.RequestLoanStatusResult.CurrentLoanStatus.ToString();
             }
             FDB.SubmitChanges();
@@ -426,7 +424,7 @@ namespace RallaVan
             string CustNo = (string)gvList.GetRowCellValue(SelectedRow, "CustomerNumber");
             frmViewProfile PV = new frmViewProfile();
             PV.IsCustomer = true;
-            PV.CustNumber = CustNo.ToString();
+            PV.CustNumber = CustNo;
             PV.Show();
         }
 
@@ -559,7 +557,6 @@ namespace RallaVan
             bsPFFinance.EndEdit();
             PFRecord = new MelvinixDataLib.PFFinance();
             PFRecord = (MelvinixDataLib.PFFinance)bsPFFinance.Current;
-            int ApID = PFRecord.LoanApplicationID;
 
             Guid DocIDC = new Guid();
             // The keywords stored with the filed document, for example "QuaraRio, ID,C100,5521" for
@@ -643,7 +640,6 @@ namespace RallaVan
             bsPFFinance.EndEdit();
             PFRecord = new PFFinance();
             PFRecord = (PFFinance)bsPFFinance.Current;
-            int ApID = PFRecord.LoanApplicationID;
 
             Guid DocIDC = new Guid();
             string Keywords = "QuaraRio, PROOF OF ADDRESS," + PFRecord.CustomerNumber + "," + PFRecord.LoanApplicationID.ToString();
@@ -719,7 +715,6 @@ namespace RallaVan
             bsPFFinance.EndEdit();
             PFRecord = new PFFinance();
             PFRecord = (PFFinance)bsPFFinance.Current;
-            int ApID = PFRecord.LoanApplicationID;
 
             Guid DocIDC = new Guid();
             string Keywords = "QuaraRio, SIGNED PF QUOTE," + PFRecord.CustomerNumber + "," + PFRecord.LoanApplicationID.ToString();
@@ -795,7 +790,6 @@ namespace RallaVan
             bsPFFinance.EndEdit();
             PFRecord = new PFFinance();
             PFRecord = (PFFinance)bsPFFinance.Current;
-            int ApID = PFRecord.LoanApplicationID;
 
             Guid DocIDC = new Guid();
             string Keywords = "QuaraRio, SIGNED PF CONTRACT," + PFRecord.CustomerNumber + "," + PFRecord.LoanApplicationID.ToString();

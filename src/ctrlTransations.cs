@@ -201,7 +201,7 @@ namespace RallaVan
                             PFP.ReceiptNumber = PM.Receipt_Number;
                             // The sign is flipped back so the stored amount is positive, e.g.
                             // -1500.00 becomes 1500.00.
-                            PFP.Amount = (double)item.Amount.Value * -1;
+                            PFP.Amount = item.Amount.Value * -1;
                             PFP.ByUser = item.ByUser;
                             PFP.Client = item.RefInv.Trim();
 

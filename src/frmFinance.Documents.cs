@@ -73,7 +73,7 @@ namespace RallaVan
         private void btnViewID_Click(object sender, EventArgs e)
         {
             Guid id = Guid.Parse(PFFin.IDDocFileGUID.ToString());
-            if(id !=  Guid.Parse("{00000000-0000-0000-0000-000000000000}")) {
+            if(id !=  Guid.Empty) {
                 MelvinixDMS.Classes.DMS.ViewFile(id);
             }
         }
@@ -84,7 +84,7 @@ namespace RallaVan
         private void simpleButton2_Click(object sender, EventArgs e)
         {
             Guid id = Guid.Parse(PFFin.ProofOfAddressFileGUID.ToString());
-            if (id != Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+            if (id != Guid.Empty)
             {
                 MelvinixDMS.Classes.DMS.ViewFile(id);
             }
@@ -96,7 +96,7 @@ namespace RallaVan
         private void simpleButton3_Click(object sender, EventArgs e)
         {
             Guid id = Guid.Parse(PFFin.QuoteFileGUID.ToString());
-            if (id != Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+            if (id != Guid.Empty)
             {
                 MelvinixDMS.Classes.DMS.ViewFile(id);
             }
@@ -108,7 +108,7 @@ namespace RallaVan
         private void simpleButton4_Click(object sender, EventArgs e)
         {
             Guid id = Guid.Parse(PFFin.ContractFileGUID.ToString());
-            if (id != Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+            if (id != Guid.Empty)
             {
                 MelvinixDMS.Classes.DMS.ViewFile(id);
             }
@@ -130,7 +130,7 @@ namespace RallaVan
 
                 // An empty GUID means no file has been attached for that slot; all four must be
                 // attached before anything is sent.
-                if (PFFin.ContractFileGUID == Guid.Parse("{00000000-0000-0000-0000-000000000000}") || PFFin.IDDocFileGUID == Guid.Parse("{00000000-0000-0000-0000-000000000000}") || PFFin.ProofOfAddressFileGUID == Guid.Parse("{00000000-0000-0000-0000-000000000000}") || PFFin.QuoteFileGUID == Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+                if (PFFin.ContractFileGUID == Guid.Empty || PFFin.IDDocFileGUID == Guid.Empty || PFFin.ProofOfAddressFileGUID == Guid.Empty || PFFin.QuoteFileGUID == Guid.Empty)
                 {
                     XtraMessageBox.Show("All Required Documents not Scanned or Loaded?", "Upload", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -423,7 +423,7 @@ namespace RallaVan
                 QuoteGuid = QuoteGUID
             };
 
-            RequestQuoteApprovalRequest stuff = new RequestQuoteApprovalRequest()
+            RequestQuoteApprovalRequest requestQuoteApprovalRequest = new RequestQuoteApprovalRequest()
             {
                 request = quoteApprovalRequest
             };
@@ -432,16 +432,16 @@ namespace RallaVan
 
 
             RequestQuoteApprovalResponse RespRaw = new RequestQuoteApprovalResponse();
-            RespRaw = clsCalculateLoanRepayment.RequestQuoteApproval(stuff, out messageA);
+            RespRaw = clsCalculateLoanRepayment.RequestQuoteApproval(requestQuoteApprovalRequest, out messageA);
 
-            QuoteApprovalResponse Resp = new QuoteApprovalResponse();
-            Resp.QuoteApproved = RespRaw.RequestQuoteApprovalResult.QuoteApproved;
-            Resp.Status = RespRaw.RequestQuoteApprovalResult.Status;
-            Resp.RejectReason = RespRaw.RequestQuoteApprovalResult.RejectReason;
+            QuoteApprovalResponse quoteApprovalResponse = new QuoteApprovalResponse();
+            quoteApprovalResponse.QuoteApproved = RespRaw.RequestQuoteApprovalResult.QuoteApproved;
+            quoteApprovalResponse.Status = RespRaw.RequestQuoteApprovalResult.Status;
+            quoteApprovalResponse.RejectReason = RespRaw.RequestQuoteApprovalResult.RejectReason;
 
             // Binding the copied response shows approval, status and reject reason in the bound
             // controls.
-            bsQuoteApprovalResponse.DataSource = Resp;
+            bsQuoteApprovalResponse.DataSource = quoteApprovalResponse;
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace RallaVan
                 PFFin.LoanAmount = Math.Round(Resp.LoanAmount, 2);
                 // Only a deposit above zero counts as paid.
                 PFFin.DepositoPaid = ThisInvoice.Deposit > 0 ? true : false;
-                PFFin.DepositoAmount = (double)ThisInvoice.Deposit;
+                PFFin.DepositoAmount = ThisInvoice.Deposit;
                 // The customer number doubles as the deposit receipt number.
                 PFFin.DepositoReceiptNumber = ThisInvoice.CustomerNumber;
                 PFFin.LoanTerms = Resp.Terms;
@@ -102,7 +102,7 @@ namespace RallaVan
                 PFFin.QuoteAccepted = true;
                 PFFin.LoanAmount = Math.Round(Resp.LoanAmount, 2);
                 PFFin.DepositoPaid = ThisInvoice.Deposit > 0 ? true : false;
-                PFFin.DepositoAmount = (double)ThisInvoice.Deposit;
+                PFFin.DepositoAmount = ThisInvoice.Deposit;
                 PFFin.DepositoReceiptNumber = ThisInvoice.CustomerNumber;
                 PFFin.LoanTerms = Resp.Terms;
                 PFFin.LoanFirstDate = CLR.DateOfFirstDeduction;
@@ -175,8 +175,7 @@ namespace RallaVan
                     var SigPos = this.richEditControl2.Document.FindAll("Completed and signed at");
                     if (SigPos.Length > 0)
                     {
-                        DevExpress.XtraRichEdit.API.Native.DocumentRange range = SigPos[0];
-                        PosForSig = range.Start.ToInt();
+                        PosForSig = SigPos[0].Start.ToInt();
                     }
 
                     this.richEditControl2.Document.InsertText(this.richEditControl2.Document.CreatePosition(PosForSig), "\r\n");
@@ -280,11 +279,11 @@ namespace RallaVan
                     // invoice total less the card processing fee and the deposit. Example: invoice
                     // 1000.00, Getccfee[0] of 5 and deposit 100.00 give a fee of 50.00 and a
                     // posted amount of 850.00.
-                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(PFFC, DateTime.Now, "PFInvoice", Invoicenumber, Convert.ToDouble(Math.Round(InvoiceAmount - Convert.ToDouble(Math.Round((InvoiceAmount * (Getccfee[0] / 100)), 2)) - Deposit, 2)), Invoicenumber + "/" + LoanApplicationId.ToString(), "PFFinance", 0, melvinix.PubClass.PUserName, false);
+                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(PFFC, DateTime.Now, "PFInvoice", Invoicenumber, Math.Round(InvoiceAmount - Math.Round((InvoiceAmount * (Getccfee[0] / 100)), 2) - Deposit, 2), Invoicenumber + "/" + LoanApplicationId.ToString(), "PFFinance", 0, melvinix.PubClass.PUserName, false);
                     // Credits the customer's own account with the financed amount, without the fee
                     // deduction. With the same numbers this posts -900.00, so the two journals
                     // differ by exactly the 50.00 fee.
-                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustomerNumber, DateTime.Now, "PFPayment", LoanApplicationId.ToString(), Convert.ToDouble(Math.Round(InvoiceAmount - Deposit, 2)) * -1, Invoicenumber, "PFFinance", 0, melvinix.PubClass.PUserName, false);
+                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustomerNumber, DateTime.Now, "PFPayment", LoanApplicationId.ToString(), Math.Round(InvoiceAmount - Deposit, 2) * -1, Invoicenumber, "PFFinance", 0, melvinix.PubClass.PUserName, false);
 
                     FDB = new MelvinixDataLib.MelvinixDataContext();
                     PFFin = new MelvinixDataLib.PFFinance();
@@ -504,7 +503,7 @@ namespace RallaVan
             PFFin.LoanApplicationID = 0;
             PFFin.LoanAmount = 0;
             PFFin.DepositoPaid = ThisInvoice.Deposit > 0 ? true : false;
-            PFFin.DepositoAmount = (double)ThisInvoice.Deposit;
+            PFFin.DepositoAmount = ThisInvoice.Deposit;
             PFFin.DepositoReceiptNumber = ThisInvoice.CustomerNumber;
             PFFin.LoanTerms = Resp.Terms;
             PFFin.LoanFirstDate = CLR.DateOfFirstDeduction;

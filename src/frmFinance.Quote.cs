@@ -85,7 +85,7 @@ namespace RallaVan
                 // PersonAddress above.
                 CLR = (CalucateLoanRepaymentRequest)bsCalucateLoanRepaymentRequest.Current;
                 InvoiceAmount = (double)ThisInvoice.Inclusive;
-                Deposit = (double)ThisInvoice.Deposit;
+                Deposit = ThisInvoice.Deposit;
                 ProcessingFee = 150.00;
 
                 txtInvoiceAmount.Text = InvoiceAmount.ToString("N2");
@@ -97,14 +97,14 @@ namespace RallaVan
                 if (PFFin != null)
                 {
                     CLR.Amount = Math.Round(PFFin.LoanAmount, 2);
-                    CLR.Terms = (int)PFFin.LoanTerms;
+                    CLR.Terms = PFFin.LoanTerms;
                     CLR.DateOfFirstDeduction = (DateTime)PFFin.LoanFirstDate;
 
                     Guid qFid = Guid.Parse(PFFin.QuoteFileGUID.ToString());
                     // A stored quote counts as complete only when it is approved and has a
                     // non-empty file id, so an approved quote with no file is reopened for a new
                     // calculation.
-                    if (PFFin.QuoteApproved && qFid != Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+                    if (PFFin.QuoteApproved && qFid != Guid.Empty)
                     {
                         QuoteCompleted = true;
                         QuoteGUID = PFFin.QuoteGUID.ToString();
@@ -229,7 +229,7 @@ namespace RallaVan
             // first, and answering No carries on without them.
             if (PFFin.DiscretionaryIncome == 0)
             {
-                XtraMessageBox.Show(string.Format("You have not completed the Affordability information.\nPlease ask your client to provide you with this information.\nThis may speed up the approval of this application.\n"),
+                XtraMessageBox.Show("You have not completed the Affordability information.\nPlease ask your client to provide you with this information.\nThis may speed up the approval of this application.\n",
                     "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 DialogResult dg = XtraMessageBox.Show("Is your client willing to provide you with this information?", "Affordability", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -304,8 +304,8 @@ namespace RallaVan
                 {
                     QuoteGUID = Resp.QuoteGuid;
                     DocBufferQ = Resp.DocumentAsDocX;
-                    MemoryStream textStream = new MemoryStream(DocBufferQ);
-                    richEditControl1.LoadDocument(textStream, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+                    MemoryStream docStream = new MemoryStream(DocBufferQ);
+                    richEditControl1.LoadDocument(docStream, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
 
                     // Every section is forced to A4 so the rich-edit view, the printout and the
                     // exported PDF share the page size.
@@ -316,22 +316,20 @@ namespace RallaVan
 
                     int Pos = 0;
                     DocumentRange[] dr;
-                    dr = ((SubDocument)richEditControl1.Document).FindAll("Completed and signed at", SearchOptions.None);
+                    dr = richEditControl1.Document.FindAll("Completed and signed at", SearchOptions.None);
                     // If the marker is not found, Pos stays 0 and the line breaks, table and
                     // deletion all apply from the start of the document.
                     if (dr.Length > 0)
                     {
-                        DocumentRange dr1;
-                        dr1 = dr[0];
-                        Pos = dr1.Start.ToInt();
+                        Pos = dr[0].Start.ToInt();
                     }
 
-                    ((SubDocument)richEditControl1.Document).InsertText(((SubDocument)richEditControl1.Document).CreatePosition(Pos), "\r\n");
-                    ((SubDocument)richEditControl1.Document).InsertText(((SubDocument)richEditControl1.Document).CreatePosition(Pos), "\r\n");
+                    richEditControl1.Document.InsertText(richEditControl1.Document.CreatePosition(Pos), "\r\n");
+                    richEditControl1.Document.InsertText(richEditControl1.Document.CreatePosition(Pos), "\r\n");
                     // The offsets 82 here and 85 and 113 below are fixed character counts from the
                     // marker position, so they only land correctly while the generated template
                     // text around "Completed and signed at" keeps the same length.
-                    SignatureTable = ((SubDocument)richEditControl1.Document).Tables.Create(((SubDocument)richEditControl1.Document).CreatePosition(Pos + 82), 1, 2, AutoFitBehaviorType.AutoFitToWindow);
+                    SignatureTable = richEditControl1.Document.Tables.Create(richEditControl1.Document.CreatePosition(Pos + 82), 1, 2, AutoFitBehaviorType.AutoFitToWindow);
 
                     // The one-row, two-column table holds the customer signature in cell [0,0] and
                     // the representative signature in cell [0,1]; Begin/EndUpdate batch the border
@@ -345,23 +343,22 @@ namespace RallaVan
 
                     // Deletes 113 characters starting 3 past the table position, which trims
                     // template text that follows the inserted signature table.
-                    DocumentRange dr2 = ((SubDocument)richEditControl1.Document).CreateRange((Pos + 85), 113);
-                    ((SubDocument)richEditControl1.Document).Replace(dr2, "");
+                    DocumentRange dr2 = richEditControl1.Document.CreateRange((Pos + 85), 113);
+                    richEditControl1.Document.Replace(dr2, "");
 
                 }
 
                 bsCalucateLoanRepaymentResponse.DataSource = Resp;
                 // The Guid constructor throws if QuoteGUID is not a valid GUID string.
                 PFFin.QuoteGUID = new Guid(QuoteGUID);
-                PFFin.QuoteGUID = new Guid(QuoteGUID);
                 PFFin.QuoteAccepted = true;
                 PFFin.QuoteApproved = true;
                 PFFin.LoanAmount = Math.Round(Resp.LoanAmount, 2);
                 // The deposit counts as paid only when it is greater than zero.
                 PFFin.DepositoPaid = ThisInvoice.Deposit > 0 ? true : false;
-                PFFin.DepositoAmount = (double)ThisInvoice.Deposit;
+                PFFin.DepositoAmount = ThisInvoice.Deposit;
                 PFFin.DepositoReceiptNumber = ThisInvoice.CustomerNumber;
-                PFFin.LoanTerms = (int)Resp.Terms;
+                PFFin.LoanTerms = Resp.Terms;
                 PFFin.LoanFirstDate = CLR.DateOfFirstDeduction;
                 PFFin.Installment = Resp.MonthlyDeduction;
                 PFFin.PFAmount = Math.Round(Resp.AmountRepayable, 2);

@@ -88,7 +88,7 @@ namespace RallaVan
                 ThisInvoiceLines = MelvinixPrinting.Classes.CustomerInvoice.GetInvoiceLines(Invoicenumber);
                 CLR = (CalucateLoanRepaymentRequest)bsCalucateLoanRepaymentRequest.Current;
                 double InvAmount = (double)ThisInvoice.Inclusive.Value;
-                double DepoAmount = (double)ThisInvoice.Deposit;
+                double DepoAmount = ThisInvoice.Deposit;
                 txtInvoiceAmount.Text = InvAmount.ToString("N2");
                 txtDeposit.Text = DepoAmount.ToString("N2");
                 // The finance amount is the VAT-inclusive invoice total less the deposit, rounded
@@ -204,7 +204,7 @@ namespace RallaVan
                 PFFin.LoanAmount = Math.Round(Resp.LoanAmount, 2);
                 // The deposit counts as paid only when it is greater than zero.
                 PFFin.DepositoPaid = ThisInvoice.Deposit > 0 ? true : false;
-                PFFin.DepositoAmount = (double) ThisInvoice.Deposit;
+                PFFin.DepositoAmount = ThisInvoice.Deposit;
                 PFFin.DepositoReceiptNumber = ThisInvoice.CustomerNumber;
                 PFFin.LoanTerms = Resp.Terms;
                 PFFin.LoanFirstDate = CLR.DateOfFirstDeduction;
@@ -278,7 +278,7 @@ namespace RallaVan
                 PFFin.QuoteAccepted = true;
                 PFFin.LoanAmount = Math.Round(Resp.LoanAmount, 2);
                 PFFin.DepositoPaid = ThisInvoice.Deposit > 0 ? true : false;
-                PFFin.DepositoAmount = (double)ThisInvoice.Deposit;
+                PFFin.DepositoAmount = ThisInvoice.Deposit;
                 PFFin.DepositoReceiptNumber = ThisInvoice.CustomerNumber;
                 PFFin.LoanTerms = Resp.Terms;
                 PFFin.LoanFirstDate = CLR.DateOfFirstDeduction;

@@ -49,7 +49,7 @@ namespace RallaVan.Classes
         {
             // Each query runs inside the using block and is materialised with ToList before the
             // context is disposed.
-            List<TransactionShortList> OF = new List<TransactionShortList>();
+            List<TransactionShortList> Result = new List<TransactionShortList>();
 
             using (MelvinixDataContext DC = new MelvinixDataContext())
             {
@@ -61,7 +61,7 @@ namespace RallaVan.Classes
                         // in SQL, so a customer with several finance records appears once. If the
                         // projection moves to memory, Distinct would compare object references and
                         // stop removing duplicates.
-                        OF = DC.PFFinances.Select(PF => new TransactionShortList
+                        Result = DC.PFFinances.Select(PF => new TransactionShortList
                         {
                             CustomerName = PF.CustomerName,
                             CustomerNumber = PF.CustomerNumber,
@@ -70,7 +70,7 @@ namespace RallaVan.Classes
                         }).Distinct().OrderBy(x => x.CustomerName).ToList();
                         break;
                     case TransactionClientFilter.CustomerNumber:
-                        OF = DC.PFFinances.Select(PF => new TransactionShortList
+                        Result = DC.PFFinances.Select(PF => new TransactionShortList
                         {
                             CustomerName = PF.CustomerName,
                             CustomerNumber = PF.CustomerNumber,
@@ -81,7 +81,7 @@ namespace RallaVan.Classes
                     case TransactionClientFilter.InvoiceNumber:
                         // Not made distinct: one entry per finance record, so an invoice with
                         // several records repeats.
-                        OF = DC.PFFinances.Select(PF => new TransactionShortList
+                        Result = DC.PFFinances.Select(PF => new TransactionShortList
                         {
                             CustomerName = PF.CustomerName,
                             CustomerNumber = PF.CustomerNumber,
@@ -90,7 +90,7 @@ namespace RallaVan.Classes
                         }).OrderBy(x => x.InvoiceNumber).ToList();
                         break;
                     case TransactionClientFilter.LoanApplicationID:
-                        OF = DC.PFFinances.Select(PF => new TransactionShortList
+                        Result = DC.PFFinances.Select(PF => new TransactionShortList
                         {
                             CustomerName = PF.CustomerName,
                             CustomerNumber = PF.CustomerNumber,
@@ -100,7 +100,7 @@ namespace RallaVan.Classes
                         break;
                 }
             }
-            return OF;
+            return Result;
         }
 
         /// <summary>
@@ -109,26 +109,26 @@ namespace RallaVan.Classes
         /// </summary>
         public static List<PFFinance> GetFinanceRecords(TransactionClientFilter TCF, string Value)
         {
-            List<PFFinance> OF = new List<PFFinance>();
+            List<PFFinance> Result = new List<PFFinance>();
             // The context is never disposed, so the returned entities stay attached to it.
             MelvinixDataContext DC = new MelvinixDataContext();
             switch (TCF)
             {
                 case TransactionClientFilter.CustomerName:
-                    OF = DC.PFFinances.Where(x => x.CustomerName == Value).Select(PF => PF).OrderBy(x => x.CustomerName).ToList();
+                    Result = DC.PFFinances.Where(x => x.CustomerName == Value).Select(PF => PF).OrderBy(x => x.CustomerName).ToList();
                     break;
                 case TransactionClientFilter.CustomerNumber:
-                    OF = DC.PFFinances.Where(x => x.CustomerNumber == Value).Select(PF => PF).OrderBy(x => x.InvoiceNumber).ToList();
+                    Result = DC.PFFinances.Where(x => x.CustomerNumber == Value).Select(PF => PF).OrderBy(x => x.InvoiceNumber).ToList();
                     break;
                 case TransactionClientFilter.InvoiceNumber:
-                    OF = DC.PFFinances.Where(x => x.InvoiceNumber == Value).Select(PF => PF).OrderBy(x => x.InvoiceNumber).ToList();
+                    Result = DC.PFFinances.Where(x => x.InvoiceNumber == Value).Select(PF => PF).OrderBy(x => x.InvoiceNumber).ToList();
                     break;
                 case TransactionClientFilter.LoanApplicationID:
-                    OF = DC.PFFinances.Where(x => x.LoanApplicationID == Convert.ToInt32(Value)).Select(PF => PF).OrderBy(x => x.LoanApplicationID).ToList();
+                    Result = DC.PFFinances.Where(x => x.LoanApplicationID == Convert.ToInt32(Value)).Select(PF => PF).OrderBy(x => x.LoanApplicationID).ToList();
                     break;
             }
 
-            return OF;
+            return Result;
         }
 
         private static readonly AuditTrail _loging = new AuditTrail();
@@ -139,7 +139,7 @@ namespace RallaVan.Classes
         /// </summary>
         public static bool ReleaseAsset(string CustNumber, int LoanAppID)
         {
-            bool OF = false;
+            bool Result = false;
             PFFinance PF = new PFFinance();
 
             using (MelvinixDataContext DC = new MelvinixDataContext())
@@ -152,16 +152,16 @@ namespace RallaVan.Classes
                     DC.SubmitChanges();
                     _loging.Log(DateTime.Now, melvinix.PubClass.PUserName, AuditTrail.FunctionType.AdminEntry, AuditTrail.ActionType.PFAConfigured, LoanAppID.ToString(), AuditTrail.ObjectType.PFFinance, CustNumber, "", "", "QuaraRio Loan");
 
-                    OF = true;
+                    Result = true;
 
                 }
                 catch (Exception e)
                 {
-                    OF = false;
+                    Result = false;
                 }
             }
 
-            return OF;
+            return Result;
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace RallaVan.Classes
         /// </summary>
         public static bool CancelFinance(string CustNumber, int LoanAppID, string InvoiceNumber, string CancelReason)
         {
-            bool OF = false;
+            bool Result = false;
             PFFinance PF = new PFFinance();
             InvoiceHeader IVH = new InvoiceHeader();
 
@@ -195,9 +195,9 @@ namespace RallaVan.Classes
                     // leaves the contract cancelled.
                     DC.SubmitChanges();
                     _loging.Log(DateTime.Now, melvinix.PubClass.PUserName, AuditTrail.FunctionType.AdminEntry, AuditTrail.ActionType.PFAReleased, LoanAppID.ToString(), AuditTrail.ObjectType.PFFinance, CustNumber, "", "", "QuaraRio Loan");
-                    // OF is set before the postings, but an exception in them still resets it to
+                    // Result is set before the postings, but an exception in them still resets it to
                     // false in the catch.
-                    OF = true;
+                    Result = true;
 
                     //Add -amount to client account and default customer
                     PFConfig pfConfig = new PFConfig();
@@ -209,7 +209,7 @@ namespace RallaVan.Classes
                     string CustAccount = pfConfig.PFCustomerAccount;
 
                     // Negative posting on the finance customer account, for example -10000.00.
-                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustAccount, DateTime.Now, "PFInvoice Cancelled", InvoiceNumber, Convert.ToDouble(Math.Round(InvAmount, 2)) * -1, InvoiceNumber + "/" + LoanAppID.ToString(), "PFFinance", 0, melvinix.PubClass.PUserName, false);
+                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustAccount, DateTime.Now, "PFInvoice Cancelled", InvoiceNumber, Math.Round(InvAmount, 2) * -1, InvoiceNumber + "/" + LoanAppID.ToString(), "PFFinance", 0, melvinix.PubClass.PUserName, false);
 
                     if (ProcInclusive[0])
                     {
@@ -222,21 +222,21 @@ namespace RallaVan.Classes
                             // 230.00.
                             if (timeSpan.Days <= 10)
                             {
-                                MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustAccount, DateTime.Now, ProcPerc[0].ToString() + "% Processing Fee Cancelled", InvoiceNumber, Convert.ToDouble(Math.Round((double)IVH.Inclusive.Value * (ProcPerc[0] / 100), 2)), InvoiceNumber + "/" + LoanAppID.ToString(), "PFFinance", 0, melvinix.PubClass.PUserName, false);
+                                MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustAccount, DateTime.Now, ProcPerc[0].ToString() + "% Processing Fee Cancelled", InvoiceNumber, Math.Round((double)IVH.Inclusive.Value * (ProcPerc[0] / 100), 2), InvoiceNumber + "/" + LoanAppID.ToString(), "PFFinance", 0, melvinix.PubClass.PUserName, false);
                             }
                         }
                     }
 
                     //Add amount back to Customer Account
-                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustNumber, DateTime.Now, "PFPayment Cancelled", LoanAppID.ToString(), Convert.ToDouble(Math.Round(InvAmount, 2)), InvoiceNumber, "PFFinance", 0, melvinix.PubClass.PUserName, false);
+                    MelvinixDataLib.FinancialDLLinq.InsertCustJournalPosted(CustNumber, DateTime.Now, "PFPayment Cancelled", LoanAppID.ToString(), Math.Round(InvAmount, 2), InvoiceNumber, "PFFinance", 0, melvinix.PubClass.PUserName, false);
                 }
                 catch (Exception e)
                 {
-                    OF = false;
+                    Result = false;
                 }
             }
 
-            return OF;
+            return Result;
         }
 
         /// <summary>
@@ -305,10 +305,10 @@ namespace RallaVan.Classes
                         Description = "Processing Fee",
                         Quantity = 1,
                         TAX = 15,
-                        UnitPrice = Convert.ToDouble(Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2)),
-                        Total = Convert.ToDouble(Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2)),
+                        UnitPrice = Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2),
+                        Total = Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2),
                         Discount = 0,
-                        Discounted_Total = Convert.ToDouble(Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2)),
+                        Discounted_Total = Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2),
                         CostPrice = 1,
                         LastReceivedCost = 1,
                         Warehouse = IVH.Warehouse,
@@ -321,7 +321,7 @@ namespace RallaVan.Classes
                         InvQty = 1,
                         ConsQty = 0,
                         Units = 1,
-                        PriceByUnit = Convert.ToDouble(Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2)),
+                        PriceByUnit = Math.Round(((double)IVH.Inclusive.Value * (ProcPerc[0] / 100)), 2),
                         UnitQty = 1,
                         IsAlias = false,
                         Colour = "NA",
