@@ -124,7 +124,6 @@ namespace RallaVan
             this.panelControl1.TabIndex = 9;
             // 
             // btnGetSettlement
-            // (btnGetSettlement_Click was in the code without a button to start it; as in ctrlTransations.)
             // 
             this.btnGetSettlement.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnGetSettlement.Name = "btnGetSettlement";

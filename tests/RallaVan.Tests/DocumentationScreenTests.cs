@@ -53,7 +53,7 @@ namespace RallaVan.Tests
             return a.LoanApplicationId;
         }
 
-        /// <summary>A customer with an invoice and a finance record on it; all five upload flags set to uploaded.</summary>
+        /// <summary>A customer with an invoice and a finance record on it; its five upload flags set as uploaded says.</summary>
         private static PFFinance AddRow(int loanId, bool uploaded, string cust = null)
         {
             cust = cust ?? TestRows.UniqueNumber("C");

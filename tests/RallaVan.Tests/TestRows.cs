@@ -47,10 +47,6 @@ namespace RallaVan.Tests
             return PF;
         }
 
-        /// <summary>
-        /// An invoice of one line (VAT 15% inclusive), with its "Invoice" journal and its payment
-        /// due, as the ERP writes them.
-        /// </summary>
         /// <summary>A customer as the ERP holds one, with contact and address details.</summary>
         public static void AddCustomer(string custNumber)
         {
@@ -61,6 +57,10 @@ namespace RallaVan.Tests
             }
         }
 
+        /// <summary>
+        /// An invoice of one line (VAT 15% inclusive), with its "Invoice" journal and its payment
+        /// due, as the ERP writes them.
+        /// </summary>
         public static void AddInvoice(string invoiceNumber, string custNumber, decimal inclusive, double deposit)
         {
             using (MelvinixDataContext DC = new MelvinixDataContext())
